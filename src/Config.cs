@@ -111,6 +111,7 @@ namespace GraphicWorks {
 		}
 
 		// filled in on load, not present in xml
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public Bitmap missing;
 
 		// loads Config from file loc
@@ -325,8 +326,7 @@ namespace GraphicWorks {
 		private ConfigDefaultsErase erase;
 		
 		/// <summary>
-		/// This property has an XmlElement attribute, but Control is not a simple serializable
-		/// type. Keep that in mind before changing how this class is serialized.
+		/// Control is not a serializable type, so its property is left out of the XML.
 		/// </summary>
 		private Control doubleWideCursor;
 		
@@ -344,7 +344,7 @@ namespace GraphicWorks {
 			}
 		}
 		
-		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public Control DoubleWideCursor {
 			get {
 				return this.doubleWideCursor;
@@ -355,9 +355,9 @@ namespace GraphicWorks {
 		}
 		
 		/// <summary>
-		/// Public read/write properties with no XmlIgnore are also part of the serialized shape.
-		/// XmlSerializer may reject Bitmap when it builds the serializer.
+		/// A Bitmap can't be held in the XML either, so this is left out too.
 		/// </summary>
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public Bitmap DoubleWideCursorImage {
 			get {
 				return this.doubleWideCursorImage;
@@ -741,6 +741,24 @@ namespace GraphicWorks {
 				return this.elementField.Length;
 			}
 		}
+	}
+
+	/// <summary>
+	/// One brush of the BrushList; Path is its image file, relative to the program's folder.
+	/// </summary>
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	public partial class ExportedBrush {
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string Path;
+	}
+
+	/// <summary>
+	/// The Mousemode element; the program reads nothing from it.
+	/// </summary>
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	public partial class MousemodeSetting {
 	}
 	#endregion
 }

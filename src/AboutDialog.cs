@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace GraphicWorks
+{
+    public partial class AboutDialog : Form
+    {
+        public AboutDialog()
+        {
+            InitializeComponent();
+        }
+    }
+}
