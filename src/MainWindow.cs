@@ -38,6 +38,9 @@ namespace GraphicWorks
             // Files named on the command line open as child windows before the message loop
             // starts.
             MainWindow frmMain = new MainWindow();
+            // Without Settings.xml the constructor has shown its message and closed the window.
+            if (frmMain.IsDisposed)
+                return;
             if (args.Length > 0)
             {
                 for (int i = 0; i < args.Length; i++)
@@ -71,6 +74,12 @@ namespace GraphicWorks
 
             // load convolution filters from xml settings values
             this.loadConvolutionFilters();
+            // A failed load closes, and so disposes, the window: only the splash is left to end.
+            if (this.IsDisposed)
+            {
+                t.Abort();
+                return;
+            }
 
             // make help file
             htmltremp = FunctionLibrary.inbetween(htmltremp, "<div>", "</div>");
@@ -94,12 +103,20 @@ namespace GraphicWorks
         }
 
         /// <summary>
-        /// Runs on the splash thread; ShowDialog blocks that thread until it ends.
+        /// Runs on the splash thread; ShowDialog blocks that thread until it ends. The abort
+        /// leaves the window on screen under Mono, so the splash is disposed on the way out.
         /// </summary>
         private void doSplash()
         {
             Splash frmSplash = new Splash();
-            frmSplash.ShowDialog();
+            try
+            {
+                frmSplash.ShowDialog();
+            }
+            finally
+            {
+                frmSplash.Dispose();
+            }
         }
 
         /// <summary>

@@ -84,6 +84,9 @@ namespace GraphicWorks {
         // This raises SelectedIndexChanged, which fills the size boxes from the first preset. The
         // file must hold at least one size element.
         this.listResolutions.SelectedIndex = 0;
+      } catch (System.IO.FileNotFoundException) {
+        // Without Settings.xml the list stays empty; MainWindow then reports the missing file
+        // and closes.
       } finally {
         if (xrSettings != null) {
           xrSettings.Close();

@@ -1,0 +1,114 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GraphicWorks;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GraphicWorks.Tests
+{
+    /// <summary>
+    /// Drives the program as a user would: the main window, its menu items by reflection, and the
+    /// dialogs and message boxes it opens, answered from a timer.
+    /// </summary>
+    static class Ui
+    {
+        /// <summary>
+        /// The program reads Settings.xml beside the executable, which under the test host is the
+        /// test host's folder: each start puts a fresh copy of the shipped file there.
+        /// </summary>
+        public static readonly string Settings = Path.Combine(Application.StartupPath, "Settings.xml");
+
+        public static void FreshSettings()
+        {
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Settings.xml"), Settings, true);
+        }
+
+        public static MainWindow Start()
+        {
+            FreshSettings();
+            MainWindow main = new MainWindow();
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        public static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        public static void Click(object owner, string name)
+        {
+            object item = Get<object>(owner, name);
+            if (item is MenuItem)
+                ((MenuItem)item).PerformClick();
+            else
+                ((ToolStripButton)item).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Runs answer on the next modal window (dialog or message box) once it is up.
+        /// </summary>
+        public static void OnDialog(Action<Form> answer)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += delegate
+            {
+                Console.WriteLine("tick " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Modal + ":" + f.Visible)));
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                answer(dialog);
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Answers the next message box with the button of that text, and returns what it said.
+        /// </summary>
+        public static Func<string> Answer(string button)
+        {
+            string said = null;
+            OnDialog(box =>
+            {
+                said = string.Join("\n", box.Controls.Cast<Control>().Select(c => c.Text));
+                Press(box, button);
+            });
+            return () => said;
+        }
+
+        public static void Press(Form dialog, string button)
+        {
+            Button b = All(dialog).OfType<Button>().First(c => c.Text.Replace("&", "") == button);
+            b.PerformClick();
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c))
+                    yield return d;
+            }
+        }
+
+        public static ChildWindow Active(MainWindow main)
+        {
+            return (ChildWindow)main.ActiveMdiChild;
+        }
+
+        public static ChildWindow[] Children(MainWindow main)
+        {
+            return main.MdiChildren.Where(c => c.Visible).Cast<ChildWindow>().ToArray();
+        }
+    }
+}
