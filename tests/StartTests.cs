@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -6,16 +9,97 @@ namespace GraphicWorks.Tests
 {
     public class StartTests
     {
-        [Fact]
-        public void Experiment()
+        static void Main(params string[] args)
         {
-            Console.WriteLine("startup " + Application.StartupPath);
+            typeof(MainWindow).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { args });
+        }
+
+        [Fact]
+        public void StartOpensEachFileWithTheDemoTitleAndTheConvolveMenu()
+        {
+            Ui.FreshSettings();
+            string title = null;
+            int filters = 0;
+            string[] children = null;
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += delegate
+            {
+                MainWindow main = Application.OpenForms.OfType<MainWindow>().FirstOrDefault(f => f.Visible);
+                if (main == null)
+                    return;
+                timer.Stop();
+                title = main.Text;
+                filters = Ui.Get<MenuItem>(main, "menuConvolve").MenuItems.Count;
+                children = Ui.Children(main).Select(c => c.filename).ToArray();
+                Ui.Answer("Yes");
+                main.Close();
+            };
+            timer.Start();
+            string a = Ui.Picture(20, 10), b = Ui.Picture(30, 10);
+            Main(a, b);
+            Assert.EndsWith(" DEMO VERSION", title);
+            Assert.Equal(File.ReadAllText(Ui.Settings).Split(new[] { "<matrix " }, StringSplitOptions.None).Length - 1, filters);
+            Assert.Equal(new[] { a, b }, children.OrderBy(c => c == b));
+        }
+
+        [Fact]
+        public void StartWithoutSettingsShowsItsMessageAndEnds()
+        {
+            File.Delete(Ui.Settings);
+            var caption = Ui.Answer("OK");
+            Main();
+            Assert.Equal("setup.xml not found:", caption());
+            Assert.Empty(Application.OpenForms.OfType<MainWindow>().Where(f => f.Visible));
+        }
+
+        [Fact]
+        public void HowToCyclesTheHelpPanelWidth()
+        {
             MainWindow main = Ui.Start();
-            Console.WriteLine("title " + main.Text);
-            var said = Ui.Answer("No");
+            WebBrowser help = Ui.Get<WebBrowser>(main, "webBrowser1");
+            Assert.Equal(200, help.Width);
+            int[] widths = new int[4];
+            for (int i = 0; i < 4; i++)
+            {
+                Ui.Click(main, i % 2 == 0 ? "menuHowTo" : "helpToolStripButton");
+                widths[i] = help.Width;
+            }
+            Assert.Equal(new[] { 500, 199, 1, 200 }, widths);
+            main.Dispose();
+        }
+
+        [Fact]
+        public void AboutOpensTheAboutBox()
+        {
+            MainWindow main = Ui.Start();
+            Form shown = null;
+            Ui.OnDialog(d => { shown = d; Ui.Press(d, "Ok"); });
+            Ui.Click(main, "menuAbout");
+            Assert.IsType<AboutDialog>(shown);
+            main.Dispose();
+        }
+
+        [Fact]
+        public void ExitAsksFirstAndNoKeepsItRunning()
+        {
+            MainWindow main = Ui.Start();
+            var caption = Ui.Answer("No");
             Ui.Click(main, "menuExit");
-            Console.WriteLine("said " + said());
+            Assert.Equal("Confirm:", caption());
             Assert.True(main.Visible);
+            main.Dispose();
+        }
+
+        [Fact]
+        public void PromptFollowsTheSelectedMenuItemAndTheHoveredButton()
+        {
+            MainWindow main = Ui.Start();
+            Ui.Get<MenuItem>(main, "menuMug").PerformSelect();
+            Assert.Equal(Ui.Get<MenuItem>(main, "menuMug").Text, Ui.Status(main, "statusPrompt"));
+            ToolStripButton clock = Ui.Get<ToolStripButton>(main, "toolStripButtonClock");
+            typeof(ToolStripItem).GetMethod("OnMouseHover", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(clock, new object[] { EventArgs.Empty });
+            Assert.Equal(clock.ToolTipText, Ui.Status(main, "statusPrompt"));
             main.Dispose();
         }
     }

@@ -61,8 +61,7 @@ namespace GraphicWorks.Tests
             timer.Interval = 200;
             timer.Tick += delegate
             {
-                Console.WriteLine("tick " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Modal + ":" + f.Visible)));
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !(f is Splash));
                 if (dialog == null)
                     return;
                 timer.Stop();
@@ -72,17 +71,17 @@ namespace GraphicWorks.Tests
         }
 
         /// <summary>
-        /// Answers the next message box with the button of that text, and returns what it said.
+        /// Answers the next message box with the button of that text; the result gives its caption.
         /// </summary>
         public static Func<string> Answer(string button)
         {
-            string said = null;
+            string caption = null;
             OnDialog(box =>
             {
-                said = string.Join("\n", box.Controls.Cast<Control>().Select(c => c.Text));
+                caption = box.Text;
                 Press(box, button);
             });
-            return () => said;
+            return () => caption;
         }
 
         public static void Press(Form dialog, string button)
@@ -99,6 +98,43 @@ namespace GraphicWorks.Tests
                 foreach (Control d in All(c))
                     yield return d;
             }
+        }
+
+        /// <summary>
+        /// A w x h test picture saved as PNG: red on the left half, blue on the right, with a
+        /// green top-left pixel, so every flip and turn shows.
+        /// </summary>
+        public static string Picture(int w, int h)
+        {
+            Bitmap b = new Bitmap(w, h);
+            Graphics g = Graphics.FromImage(b);
+            g.FillRectangle(Brushes.Red, 0, 0, w / 2, h);
+            g.FillRectangle(Brushes.Blue, w / 2, 0, w - w / 2, h);
+            g.Dispose();
+            b.SetPixel(0, 0, Color.Lime);
+            string path = Path.Combine(Path.GetTempPath(), "gw-" + Guid.NewGuid() + ".png");
+            b.Save(path);
+            return path;
+        }
+
+        /// <summary>
+        /// Opens the picture as the program opens a file, and returns its window.
+        /// </summary>
+        public static ChildWindow Open(MainWindow main, int w, int h)
+        {
+            ChildWindow child = (ChildWindow)typeof(MainWindow).GetMethod("openCanvas", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { Picture(w, h) });
+            Application.DoEvents();
+            return child;
+        }
+
+        public static Bitmap Image(ChildWindow child)
+        {
+            return (Bitmap)child.canvas.Image;
+        }
+
+        public static string Status(MainWindow main, string panel)
+        {
+            return Get<StatusBar>(main, "Prompt").Panels[panel].Text;
         }
 
         public static ChildWindow Active(MainWindow main)
