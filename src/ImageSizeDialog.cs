@@ -338,8 +338,10 @@ namespace GraphicWorks
                 // buttonBackgroundColor_Click changed it.
                 graph.Clear(buttonBackgroundColor.BackColor);
             }
-            // Copies the input's DPI so the result carries the same resolution metadata.
-            output.SetResolution(input.HorizontalResolution, input.VerticalResolution);
+            // Copies the input's DPI so the result carries the same resolution metadata. Under
+            // Mono a bitmap made in the program has none (0 dpi), which SetResolution refuses.
+            if (input.HorizontalResolution > 0)
+                output.SetResolution(input.HorizontalResolution, input.VerticalResolution);
             // SourceOver blends any alpha in the input over the fill, so in the 24bpp branch
             // translucent pixels mix with the background colour.
             graph.CompositingMode = CompositingMode.SourceOver;

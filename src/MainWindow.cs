@@ -907,7 +907,8 @@ namespace GraphicWorks
             }
             else if (sender.Equals(this.menuItemCloseAll))
             {
-                for (int i = 0; i < MdiChildren.Length; i++)
+                // Backwards, since each close takes its window out of MdiChildren.
+                for (int i = MdiChildren.Length - 1; i >= 0; i--)
                 {
                     if (MdiChildren[i] != ActiveMdiChild)
                     {
