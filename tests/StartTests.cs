@@ -21,6 +21,7 @@ namespace GraphicWorks.Tests
             string title = null;
             int filters = 0;
             string[] children = null;
+            int splashes = -1;
             Timer timer = new Timer();
             timer.Interval = 200;
             timer.Tick += delegate
@@ -32,6 +33,7 @@ namespace GraphicWorks.Tests
                 title = main.Text;
                 filters = Ui.Get<MenuItem>(main, "menuConvolve").MenuItems.Count;
                 children = Ui.Children(main).Select(c => c.filename).ToArray();
+                splashes = Application.OpenForms.OfType<Splash>().Count();
                 Ui.Answer("Yes");
                 main.Close();
             };
@@ -41,6 +43,7 @@ namespace GraphicWorks.Tests
             Assert.EndsWith(" DEMO VERSION", title);
             Assert.Equal(File.ReadAllText(Ui.Settings).Split(new[] { "<matrix " }, StringSplitOptions.None).Length - 1, filters);
             Assert.Equal(new[] { a, b }, children.OrderBy(c => c == b));
+            Assert.Equal(0, splashes);
         }
 
         [Fact]
@@ -50,7 +53,7 @@ namespace GraphicWorks.Tests
             var caption = Ui.Answer("OK");
             Main();
             Assert.Equal("setup.xml not found:", caption());
-            Assert.Empty(Application.OpenForms.OfType<MainWindow>().Where(f => f.Visible));
+            Assert.DoesNotContain(Application.OpenForms.OfType<MainWindow>(), f => f.Visible);
         }
 
         [Fact]
@@ -77,6 +80,26 @@ namespace GraphicWorks.Tests
             Ui.OnDialog(d => { shown = d; Ui.Press(d, "Ok"); });
             Ui.Click(main, "menuAbout");
             Assert.IsType<AboutDialog>(shown);
+            main.Dispose();
+        }
+
+        /// <summary>
+        /// Mono hands the address to the help viewer named by MONO_HELP_VIEWER: here a script
+        /// that writes it down.
+        /// </summary>
+        [Fact]
+        public void WebHandsTheSiteToTheHelpViewer()
+        {
+            string said = Path.GetTempFileName();
+            string viewer = said + ".sh";
+            File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > " + said + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + viewer).WaitForExit();
+            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+            MainWindow main = Ui.Start();
+            Ui.Click(main, "menuWeb");
+            for (int i = 0; i < 50 && new FileInfo(said).Length == 0; i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.Contains("http://www.SyraDor.example/", File.ReadAllText(said));
             main.Dispose();
         }
 

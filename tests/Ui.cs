@@ -23,6 +23,11 @@ namespace GraphicWorks.Tests
         /// </summary>
         public static readonly string Settings = Path.Combine(Application.StartupPath, "Settings.xml");
 
+        static Ui()
+        {
+            AppDomain.CurrentDomain.DomainUnload += delegate { File.Delete(Settings); };
+        }
+
         public static void FreshSettings()
         {
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Settings.xml"), Settings, true);
