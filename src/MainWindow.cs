@@ -627,12 +627,15 @@ namespace GraphicWorks
             }
             else if (sender.Equals(this.menuRotateFlipH))
             {
-                activeChild.canvas.Image.RotateFlip(RotateFlipType.RotateNoneFlipX);
+                // libgdiplus ignores a flip without a turn on an image that has been drawn, so
+                // each flip is two turns: 90 with the other flip, then 270.
+                activeChild.canvas.Image.RotateFlip(RotateFlipType.Rotate90FlipY);
+                activeChild.canvas.Image.RotateFlip(RotateFlipType.Rotate270FlipNone);
             }
             else if (sender.Equals(this.menuRotateFlipV))
             {
-                // Rotate180FlipX gives the same result as a vertical flip (RotateNoneFlipY).
-                activeChild.canvas.Image.RotateFlip(RotateFlipType.Rotate180FlipX);
+                activeChild.canvas.Image.RotateFlip(RotateFlipType.Rotate90FlipX);
+                activeChild.canvas.Image.RotateFlip(RotateFlipType.Rotate270FlipNone);
             }
             else if (sender.Equals(this.menuRotate90))
             {

@@ -23,18 +23,14 @@ namespace GraphicWorks.Tests
             return new Point(-1, -1);
         }
 
-        /// <summary>
-        /// The flips are left out: libgdiplus ignores a flip without a turn on an image that has
-        /// been drawn once, as every shown canvas has.
-        /// </summary>
         [Fact]
-        public void TransformTurns()
+        public void TransformFlipsAndTurns()
         {
             MainWindow main = Ui.Start();
             ChildWindow child = Ui.Open(main, 20, 10);
-            var steps = new[] { "menuRotate180", "menuRotate90", "menuRotate270" };
+            var steps = new[] { "menuRotateFlipH", "menuRotateFlipV", "menuRotate180", "menuRotate90", "menuRotate270" };
             var found = steps.Select(item => { Ui.Click(main, item); return Find(Ui.Image(child), Color.Lime); }).ToArray();
-            Assert.Equal(new[] { new Point(19, 9), new Point(0, 19), new Point(19, 9) }, found);
+            Assert.Equal(new[] { new Point(19, 0), new Point(19, 9), new Point(0, 0), new Point(9, 0), new Point(0, 0) }, found);
             main.Dispose();
         }
 
