@@ -13,6 +13,7 @@ namespace GraphicWorks
     {
         private string element;
         private DataSet settings;
+        private string file = Path.Combine(Application.StartupPath, "Settings.xml");
 
         public SettingsDialog(string element, string title)
         {
@@ -27,14 +28,14 @@ namespace GraphicWorks
         private void SettingsDialog_Load(object sender, EventArgs e)
         {
             settings = new DataSet();
-            settings.ReadXml(Path.Combine(Application.StartupPath, "Settings.xml"));
+            settings.ReadXml(file);
             gridEntries.DataSource = settings.Tables[element];
         }
 
         private void buttonOk_Click(object sender, EventArgs e)
         {
             gridEntries.EndEdit();
-            settings.WriteXml(Path.Combine(Application.StartupPath, "Settings.xml"));
+            settings.WriteXml(file);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
