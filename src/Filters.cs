@@ -177,9 +177,9 @@ namespace GraphicWorks {
 			int tempPPL9 = tempPPL3*4;
 			int tempPPL11 = tempPPL3*5;
 			int tempPPL13 = tempPPL3*6;
-			// Padding bytes at the end of each row. The inner loop advances 3 bytes per pixel, so
-			// this is added to reach the next row start.
-			int offsetPosition = tempPPL3 - (b.Width * 3);
+			// The inner loop advances 3 bytes per pixel over the width less the kernel size less 1,
+			// so the rest of the stride is added to reach the next row start.
+			int offsetPosition = tempPPL3 - ((b.Width - m[0].Length + 1) * 3);
 			int tempW = b.Width;
 			int tempH = b.Height;
 			int sum;

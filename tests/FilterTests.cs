@@ -78,6 +78,13 @@ namespace GraphicWorks.Tests
                 return !differs || result.Size != start.Size;
             }).Select(m => m.Text).ToArray();
             Assert.Empty(unchanged);
+            // 50 pixels of 3 bytes leave padding at each row's end.
+            Bitmap flat = new Bitmap(50, 10, PixelFormat.Format24bppRgb);
+            Graphics.FromImage(flat).Clear(Color.Navy);
+            child.canvas.Image = flat;
+            Ui.Get<MenuItem>(main, "menuConvolve").MenuItems.Cast<MenuItem>().First(m => m.Text == "Edge Detect").PerformClick();
+            Assert.All(Enumerable.Range(1, 48).SelectMany(x => Enumerable.Range(1, 8).Select(y => Ui.Image(child).GetPixel(x, y).ToArgb())),
+                argb => Assert.Equal(Color.Black.ToArgb(), argb));
             main.Dispose();
         }
 
