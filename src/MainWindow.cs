@@ -620,7 +620,7 @@ namespace GraphicWorks
             {
                 ChildWindow fresh = new ChildWindow();
                 fresh.MdiParent = this;
-                fresh.setCanvas((Bitmap)activeChild.canvas.Image, activeChild.Text);
+                fresh.setCanvas((Bitmap)activeChild.canvas.Image.Clone(), activeChild.Text);
                 Bitmap temp = (Bitmap)fresh.canvas.Image;
                 temp.MakeTransparent(temp.GetPixel(1, 1));
                 fresh.Show();

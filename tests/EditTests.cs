@@ -33,6 +33,7 @@ namespace GraphicWorks.Tests
             Assert.Equal(2, Ui.Children(main).Length);
             Assert.Equal(0, made.GetPixel(5, 5).A);
             Assert.Equal(Color.Blue.ToArgb(), made.GetPixel(15, 5).ToArgb());
+            Assert.Equal(Color.Red.ToArgb(), Ui.Image(source).GetPixel(5, 5).ToArgb());
             main.Dispose();
         }
     }
