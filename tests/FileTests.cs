@@ -14,6 +14,8 @@ namespace GraphicWorks.Tests
         {
             MainWindow main = Ui.Start();
             string a = Ui.Picture(20, 10), b = Ui.Picture(30, 10);
+            // Mono's dialog falls back to the Desktop folder when the one it remembers is gone.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             Ui.OnDialog(d =>
             {
                 d.Controls.OfType<ComboBox>().First(c => c.Text == "").Text = "\"" + a + "\" \"" + b + "\"";
