@@ -293,12 +293,22 @@ namespace GraphicWorks
         private void buttonOK_Click(object sender, EventArgs e)
         {
             // Prefixing "" turns a null Text into an empty string. Convert.ToInt32 throws
-            // FormatException on empty or non-numeric text and OverflowException past Int32 range.
-            int newwidth = Convert.ToInt32("" + textBoxNewWidth.Text);
-            int newheight = Convert.ToInt32("" + textBoxNewHeight.Text);
-            // After this runs, original refers to the resized bitmap. buttonOK's DialogResult
-            // closes the dialog once the handler returns.
-            original=ResizeGraphic(original, newwidth, newheight, radioButtonScale.Checked, alignment);
+            // FormatException on empty or non-numeric text and OverflowException past Int32 range,
+            // and ResizeGraphic throws on a size of zero or less: the user is told, and original
+            // is left as it was.
+            try
+            {
+                int newwidth = Convert.ToInt32("" + textBoxNewWidth.Text);
+                int newheight = Convert.ToInt32("" + textBoxNewHeight.Text);
+                // After this runs, original refers to the resized bitmap. buttonOK's DialogResult
+                // closes the dialog once the handler returns.
+                original=ResizeGraphic(original, newwidth, newheight, radioButtonScale.Checked, alignment);
+            }
+            catch
+            {
+                MessageBox.Show("The desired width and height must be whole numbers of 1 or more.", "Image Size", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.DialogResult = DialogResult.None;
+            }
         }
 
         /// <summary>

@@ -114,6 +114,17 @@ namespace GraphicWorks.Tests
             Assert.Equal(new Size(40, 30), result.Size);
             Assert.Equal(Color.Red.ToArgb(), result.GetPixel(10, 15).ToArgb());
             Assert.Equal(Color.Blue.ToArgb(), result.GetPixel(30, 15).ToArgb());
+            Func<string> caption = null;
+            Ui.OnDialog(d =>
+            {
+                Ui.Get<TextBox>(d, "textBoxNewWidth").Text = "abc";
+                caption = Ui.Answer("OK");
+                Ui.Press(d, "OK");
+                Ui.Press(d, "Cancel");
+            });
+            Ui.Click(main, "menuImageSize");
+            Assert.Equal("Image Size", caption());
+            Assert.Equal(new Size(40, 30), Ui.Image(child).Size);
             main.Dispose();
         }
 

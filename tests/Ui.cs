@@ -60,7 +60,8 @@ namespace GraphicWorks.Tests
         }
 
         /// <summary>
-        /// Runs answer on the next modal window (dialog or message box) once it is up.
+        /// Runs answer on the next modal window (dialog or message box) once it is up, the newest
+        /// where one has opened another.
         /// </summary>
         public static void OnDialog(Action<Form> answer)
         {
@@ -68,7 +69,7 @@ namespace GraphicWorks.Tests
             timer.Interval = 200;
             timer.Tick += delegate
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !(f is Splash));
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !(f is Splash));
                 if (dialog == null)
                     return;
                 timer.Stop();
