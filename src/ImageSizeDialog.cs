@@ -415,7 +415,9 @@ namespace GraphicWorks
                 graph.DrawImage(input, x, y, w, h);
 			}
 			// The caller receives a clone of output.
+			graph.Dispose();
 			input = (Bitmap)output.Clone();
+			output.Dispose();
             return input;
         }
 
