@@ -97,9 +97,8 @@ namespace GraphicWorks {
 		/// <summary>
 		/// Squares value, then puts it both on the centre and in the factor. Because the
 		/// surrounding weights sum to -64 and the centre starts at 65, the kernel always sums to
-		/// value. For example, value 2 gives a centre of 69 and a factor of 4, so 69-65 = 4 keeps
-		/// brightness. Value 0 gives a factor of 0, which convolute then replaces with the kernel
-		/// sum.
+		/// value+1, which the factor matches. For example, value 2 gives a centre of 69 and a
+		/// factor of 5, so 69-64 = 5 keeps brightness. Value 0 gives a factor of 1.
 		/// </summary>
 		public static int[][] Sharpen(int value) {
 			value = value * value;
@@ -112,7 +111,7 @@ namespace GraphicWorks {
 				new int[]{	 1,	 0	},
 			};
 			matrixSharpen[2][2] = value + 65;
-			matrixSharpen[5][0] = value;
+			matrixSharpen[5][0] = value + 1;
 			return matrixSharpen;
 		}
 
@@ -310,13 +309,14 @@ namespace GraphicWorks {
 			}
 			b.UnlockBits(bData);
 			copyB.UnlockBits(copyData);
+			copyB.Dispose();
 			return true;
 		}
 		
 		static public Bitmap blowup(Bitmap input, int cellsize) {
 
       // only go to 1M pixels
-      if (input.Width * input.Height * cellsize > 1000 * 1000) {
+      if (input.Width * input.Height * cellsize * cellsize > 1000 * 1000) {
         return input;
       }
       
@@ -329,16 +329,18 @@ namespace GraphicWorks {
 			for (cellx = 0; cellx < input.Width; cellx++) {
 				for (celly = 0; celly < input.Height; celly++) {
 					// Each source pixel becomes an ellipse 1 pixel larger than its cell, so
-					// neighbouring dots overlap slightly. A new SolidBrush is created per pixel
-					// and never disposed, and the Graphics object is not disposed either.
-					bmpGraphics.FillEllipse(
-						new SolidBrush(
+					// neighbouring dots overlap slightly.
+					SolidBrush dot = new SolidBrush(
 							input.GetPixel(cellx, celly)
-						),
+						);
+					bmpGraphics.FillEllipse(
+						dot,
 						cellx * cellsize, celly * cellsize, cellsize+1, cellsize+1
 					);
+					dot.Dispose();
 				}
 			}
+			bmpGraphics.Dispose();
 			return output;
 		}
 
@@ -743,14 +745,18 @@ namespace GraphicWorks {
 			// For example, l 50 and h 200 map 125 to 127.
 			l = (lr < lg ? (lr < lb ? lr : lb) : (lg < lb ? lg : lb));
 			h = (hr > hg ? (hr > hb ? hr : hb) : (hg > hb ? hg : hb));
+			// A picture of one grey level has nothing to stretch, so it maps onto itself.
+			if (h == l) {
+				l = 0;
+				h = 255;
+			}
 
 			pixel = (byte*)inData.Scan0;
 			for (y=0; y<inData.Height; y++) {
 				for (x=0; x<w; x+=3) {
 					int t;
 					// The (byte) cast happens before the clamp, so the clamp never sees values
-					// outside 0..255. If every byte is equal, then h equals l and the scale is
-					// infinite.
+					// outside 0..255.
 					t = (byte)((double)(*(pixel+2)-l)*(255d/(h-l)));
 					t = t < 0 ? 0 : (t > 255 ? 255 : t);
 					*(pixel+2) = (byte)t;

@@ -88,6 +88,27 @@ namespace GraphicWorks.Tests
             main.Dispose();
         }
 
+        [Fact]
+        public void SharpenKernelKeepsTheBrightnessOfAFlatPicture()
+        {
+            Bitmap flat = new Bitmap(10, 10, PixelFormat.Format24bppRgb);
+            Graphics.FromImage(flat).Clear(Color.FromArgb(100, 100, 100));
+            Filters.convolute(flat, Filters.Sharpen(1));
+            Assert.Equal(Color.FromArgb(100, 100, 100).ToArgb(), flat.GetPixel(5, 5).ToArgb());
+        }
+
+        [Fact]
+        public void BlowupMakesADotOfEachPixelUpToAMillionPixels()
+        {
+            Bitmap small = new Bitmap(2, 1);
+            small.SetPixel(1, 0, Color.Red);
+            Bitmap big = Filters.blowup(small, 10);
+            Assert.Equal(new Size(20, 10), big.Size);
+            Assert.Equal(Color.Red.ToArgb(), big.GetPixel(15, 5).ToArgb());
+            Bitmap large = new Bitmap(200, 100);
+            Assert.Same(large, Filters.blowup(large, 10));
+        }
+
         static void Resize(MainWindow main, string width, string height, bool scale, string edge, Color background)
         {
             Ui.OnDialog(d =>
