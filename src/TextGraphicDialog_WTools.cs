@@ -1,6 +1,7 @@
 namespace GraphicWorks {
   using System;
   using System.Drawing;
+  using System.Globalization;
   using System.Windows.Forms;
   using System.Xml;
 
@@ -142,13 +143,13 @@ namespace GraphicWorks {
 
 
       // All five values are parsed before any box is written, so a bad entry leaves the boxes
-      // unchanged.
+      // unchanged. Settings.xml holds them with a decimal point, whatever the user's culture.
       try {
-        box_outer_width = Convert.ToDouble("" + FunctionLibrary.inbetween(selectedLine, "ow=", ";"));
-        box_outer_height = Convert.ToDouble("" + FunctionLibrary.inbetween(selectedLine, "oh=", ";"));
-        box_inner_width = Convert.ToDouble("" + FunctionLibrary.inbetween(selectedLine, "iw=", ";"));
-        box_inner_height = Convert.ToDouble("" + FunctionLibrary.inbetween(selectedLine, "ih=", ";"));
-        box_ppi = Convert.ToDouble("" + FunctionLibrary.inbetween(selectedLine, "p=", ";"));
+        box_outer_width = Convert.ToDouble("" + FunctionLibrary.inbetween(selectedLine, "ow=", ";"), CultureInfo.InvariantCulture);
+        box_outer_height = Convert.ToDouble("" + FunctionLibrary.inbetween(selectedLine, "oh=", ";"), CultureInfo.InvariantCulture);
+        box_inner_width = Convert.ToDouble("" + FunctionLibrary.inbetween(selectedLine, "iw=", ";"), CultureInfo.InvariantCulture);
+        box_inner_height = Convert.ToDouble("" + FunctionLibrary.inbetween(selectedLine, "ih=", ";"), CultureInfo.InvariantCulture);
+        box_ppi = Convert.ToDouble("" + FunctionLibrary.inbetween(selectedLine, "p=", ";"), CultureInfo.InvariantCulture);
 
         this.boxOuterWidth.Text = "" + box_outer_width;
         this.boxOuterHeight.Text = "" + box_outer_height;
@@ -219,6 +220,7 @@ namespace GraphicWorks {
         fontSizeEm = 1;
         // Grows the font by 0.1 pt until the wrapped text reaches the inner width or height.
         while ((theSize.Width < box_inner_pixels_wide) && (theSize.Height < box_inner_pixels_high)) {
+          f.Dispose();
           f = new Font(this.labelFontName.Text, fontSizeEm, this.fontDialogBox.Font.Style);
           theSize = theG.MeasureString(this.textBoxSay.Text, f, box_inner_pixels_wide, textFormat);
           fontSizeEm += 0.1f;
@@ -227,6 +229,7 @@ namespace GraphicWorks {
         // size that fitted. If 1 pt already overflows, the loop never runs and the result is 0.8
         // pt.
         fontSizeEm -= 0.2f;
+        f.Dispose();
         f = new Font(this.labelFontName.Text, fontSizeEm, this.fontDialogBox.Font.Style);
       }
 
@@ -283,7 +286,10 @@ namespace GraphicWorks {
 
 
       /* return a copy of the dialog image */
-      return (Bitmap)sayImage.Clone();
+      theG.Dispose();
+      Bitmap copy = (Bitmap)sayImage.Clone();
+      sayImage.Dispose();
+      return copy;
     }
 
     #region Button handlers

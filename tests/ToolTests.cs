@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -86,6 +87,19 @@ namespace GraphicWorks.Tests
             Assert.Equal(new Size(3150, 1050), b.Size);
             Assert.Contains(Enumerable.Range(0, 300).Select(x => b.GetPixel(x * 10, 525).ToArgb()), c => c != b.GetPixel(0, 0).ToArgb());
             main.Dispose();
+            // Where the decimal separator is a comma, the preset's 10.5 inches stay 10.5.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                main = Ui.Start();
+                Assert.Equal("10,5", Ui.Get<MaskedTextBox>(Ui.Get<TextGraphicDialog>(main, "textgraphbox"), "boxOuterWidth").Text);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+                main.Dispose();
+            }
         }
     }
 }
