@@ -116,7 +116,7 @@ namespace GraphicWorks {
 
 		// loads Config from file loc
 		public static Config Load(string loc) {
-			using (FileStream fs = new FileStream(loc, FileMode.Open)) {
+			using (FileStream fs = new FileStream(loc, FileMode.Open, FileAccess.Read)) {
 				// XML deserialization
 				XmlSerializer s = new XmlSerializer(typeof(Config));
 				Config c = (Config)(s.Deserialize(fs));
