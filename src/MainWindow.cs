@@ -249,12 +249,21 @@ namespace GraphicWorks
             {
                 if (this.textgraphbox.ShowDialog() == DialogResult.OK)
                 {
-                    child = new ChildWindow();
-                    Bitmap text = this.textgraphbox.drawSimpleText();
-                    child.MdiParent = this;
-                    child.setCanvas((Bitmap)text.Clone(), "Simple Text Graphic");
-                    child.zoomto(zoom);
-                    child.Show();
+                    // drawSimpleText throws on a size box that is empty, not a number, or gives
+                    // no pixels.
+                    try
+                    {
+                        child = new ChildWindow();
+                        Bitmap text = this.textgraphbox.drawSimpleText();
+                        child.MdiParent = this;
+                        child.setCanvas((Bitmap)text.Clone(), "Simple Text Graphic");
+                        child.zoomto(zoom);
+                        child.Show();
+                    }
+                    catch
+                    {
+                        MessageBox.Show("Failed to create the Simple Text Graphic.\nEach size must be a number that gives at least one pixel.", "Simple Text", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
 

@@ -86,6 +86,16 @@ namespace GraphicWorks.Tests
             Bitmap b = Ui.Image(text);
             Assert.Equal(new Size(3150, 1050), b.Size);
             Assert.Contains(Enumerable.Range(0, 300).Select(x => b.GetPixel(x * 10, 525).ToArgb()), c => c != b.GetPixel(0, 0).ToArgb());
+            Func<string> caption = null;
+            Ui.OnDialog(d =>
+            {
+                Ui.Get<MaskedTextBox>(d, "boxOuterWidth").Text = "abc";
+                caption = Ui.Answer("OK");
+                Ui.Press(d, "OK");
+            });
+            Ui.Click(main, "menuSimpleText");
+            Assert.Equal("Simple Text", caption());
+            Assert.Single(Ui.Children(main));
             main.Dispose();
             // Where the decimal separator is a comma, the preset's 10.5 inches stay 10.5.
             CultureInfo culture = CultureInfo.CurrentCulture;
