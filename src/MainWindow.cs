@@ -577,8 +577,16 @@ namespace GraphicWorks
             }
             else if (sender.Equals(this.menuRevert) || sender.Equals(toolStripButtonRevert))
             {
-                // Reloads from the window's filename, discarding changes made since.
-                activeChild.loadCanvas(activeChild.filename);
+                // Reloads from the window's filename, discarding changes made since. A window made
+                // in the program has no file, and a file may be gone: the window is then kept.
+                try
+                {
+                    activeChild.loadCanvas(activeChild.filename);
+                }
+                catch
+                {
+                    MessageBox.Show("There is no graphic file to revert to.", "Revert", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
             }
             else if (sender.Equals(this.menuDuplicate))
             {

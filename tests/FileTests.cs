@@ -64,6 +64,10 @@ namespace GraphicWorks.Tests
             Ui.Click(main, "menuRevert");
             Assert.Equal(20, child.canvas.Image.Width);
             Assert.Equal(Color.Lime.ToArgb(), Ui.Image(child).GetPixel(0, 0).ToArgb());
+            Ui.Click(main, "menuDuplicate");
+            Func<string> caption = Ui.Answer("OK");
+            Ui.Click(main, "menuRevert");
+            Assert.Equal("Revert", caption());
             main.Dispose();
         }
 
