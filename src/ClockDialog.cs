@@ -1330,6 +1330,7 @@ namespace GraphicWorks
                         numero = numero + 1;
                     }
                 }
+                fgr.Dispose();
             }
 
             // Draw Hours
@@ -1422,6 +1423,9 @@ namespace GraphicWorks
                 }
             }
             g.Dispose();
+            fin.Dispose();
+            m.Dispose();
+            sf.Dispose();
         }
         
         private void buttonOk_Click(object sender, System.EventArgs e)
