@@ -45,7 +45,7 @@ namespace GraphicWorks
             {
                 for (int i = 0; i < args.Length; i++)
                 {
-                    frmMain.openCanvas(args[i].ToString());
+                    frmMain.openCanvas(args[i]);
                 }
             }
             Application.Run(frmMain);
@@ -404,11 +404,11 @@ namespace GraphicWorks
 
             int i = 0;
             int j = 0;
-            // Holds the kernel size from the "d=" part; it selects the switch case below.
-            int divisor = System.Convert.ToInt32("" + FunctionLibrary.inbetween((string)clicked.Tag, "d=", ";"));
+            // The kernel size from the "d=" part selects the switch case below.
+            int kernelSize = System.Convert.ToInt32("" + FunctionLibrary.inbetween((string)clicked.Tag, "d=", ";"));
             int scale = System.Convert.ToInt32("" + FunctionLibrary.inbetween((string)clicked.Tag, "s=", ";"));
             int offset = System.Convert.ToInt32("" + FunctionLibrary.inbetween((string)clicked.Tag, "o=", ";"));
-            string[] values = new string[64];
+            string[] values;
             // Seven 7x7 kernel rows plus an eighth row holding scale and offset, the layout
             // Filters.convolute receives. The centre cell [3][3] starts at 1, so a size other than
             // 3, 5 or 7 leaves an identity kernel.
@@ -433,18 +433,16 @@ namespace GraphicWorks
             valueValues[6] = new string[7] { "0", "0", "0", "0", "0", "0", "0" };
             valueValues[7] = new string[2] { "1", "0" };
 
-            char[] causesws = {';'};
-            values = ("" + FunctionLibrary.inbetween((string)clicked.Tag, "m=", "")).Split(causesws);
+            values = ("" + FunctionLibrary.inbetween((string)clicked.Tag, "m=", "")).Split(';');
             // Each ';'-separated row becomes one array split on ','. valueValues has 8 slots, so
             // more than eight rows throws here. Rows shorter than the kernel size, or cells that
             // are not integers, throw in Convert.ToInt32 below.
             for (i = 0; i < values.GetLength(0); i++)
             {
-                char[] songslikemmm = { ',' };
-                valueValues[i] = values[i].Split(songslikemmm);
+                valueValues[i] = values[i].Split(',');
             }
 
-            switch (divisor)
+            switch (kernelSize)
             {
                 case 3:
                     // A 3x3 kernel goes into rows and columns 2..4, a 5x5 into 1..5, and a 7x7
@@ -539,7 +537,7 @@ namespace GraphicWorks
                         // Only gif, tif, jpg, bmp and png are recognised after lower-casing.
                         // "jpeg" and "tiff" fall to the unknown-extension message.
                         string extension = activeChild.filename.Substring(extensionStartPos, activeChild.filename.Length - extensionStartPos).ToLower();
-                        Image temp = (Image)activeChild.getCanvas();
+                        Image temp = activeChild.getCanvas();
                         if (extension == "gif")
                         {
                             temp.Save(activeChild.filename, ImageFormat.Gif);
@@ -812,9 +810,8 @@ namespace GraphicWorks
                     try
                     {
                         ChildWindow fresh = new ChildWindow();
-                        Color color = new Color();
                         // transvalue becomes the alpha of the chosen background colour.
-                        color = Color.FromArgb(this.newcanvasbox.transvalue, this.newcanvasbox.buttonBackgroundColor.BackColor);
+                        Color color = Color.FromArgb(this.newcanvasbox.transvalue, this.newcanvasbox.buttonBackgroundColor.BackColor);
                         fresh.newCanvas(this.newcanvasbox.widthvalue, this.newcanvasbox.heightvalue, color);
                         fresh.MdiParent = this;
                         fresh.Text = "New Canvas: (" + this.newcanvasbox.widthvalue + "x" + this.newcanvasbox.heightvalue + ")";
