@@ -1109,36 +1109,36 @@ namespace GraphicWorks
         {
             Graphics g = Graphics.FromImage(IMG);
             int IMGsize = 0;
-            int offsethour = 0;
-            int offsetminute = 0;
-            int offsetsub1 = 0;
-            int offsetsub2 = 0;
+            int x = 0;
+            int y = 0;
+            int minuteY = 0;
+            int minuteX = 0;
             int hourRadius = 0;
             int minuteRadius = 0;
-            int sub1Diameter = 0;
-            int sub2Diameter = 0;
-            int sub1Radius = 0;
-            int sub2Radius = 0;
-            int sub1Offset = 0;
-            int sub2Offset = 0;
-            int sub1Offset2 = 0;
-            int sub2Offset2 = 0;
+            int innerDiameter = 0;
+            int outerDiameter = 0;
+            int innerRadius = 0;
+            int outerRadius = 0;
+            int innerLeft = 0;
+            int outerLeft = 0;
+            int innerTop = 0;
+            int outerTop = 0;
             int minuteOffset = 0;
             int hourOffset = 0;
             int numero = 0;
             Matrix m = new Matrix();
             StringFormat sf = new StringFormat();
-            int instr1 = 0;
-            int instr2 = 0;
-            string instris = "";
-            string revisedstr = "";
-            string[] stri = new string[14];
-            double f;
-            Font fin;
-            double fgroup;
-            Font fgr;
-            double xFloat;
-            double angleInRadians = 0;
+            int start = 0;
+            int end = 0;
+            string numeralList = "";
+            string numeral = "";
+            string[] numerals = new string[14];
+            double hourFontSize;
+            Font hourFont;
+            double minuteFontSize;
+            Font minuteFont;
+            double angle;
+            double angleStep = 0;
 
             // Uses the larger side so every percentage below is of one length.
             if (IMG.Width > IMG.Height)
@@ -1149,11 +1149,11 @@ namespace GraphicWorks
             {
                 IMGsize = IMG.Height;
             }
-            offsetminute = IMGsize / 2;
-            offsethour = offsetminute;
+            y = IMGsize / 2;
+            x = y;
             // Moves the origin to IMGsize/2 on both axes. All later coordinates and rotations are
             // about the clock centre.
-            m.Translate((float)offsethour, (float)offsetminute);
+            m.Translate(x, y);
             g.MultiplyTransform(m);
             g.CompositingMode = CompositingMode.SourceOver;
             g.CompositingQuality = CompositingQuality.HighQuality;
@@ -1161,73 +1161,73 @@ namespace GraphicWorks
             g.SmoothingMode = SmoothingMode.HighQuality;
             g.TextRenderingHint = TextRenderingHint.AntiAliasGridFit;
             // Using circle properties as a percentage of the Image size.
-            f = Convert.ToDouble("" + labelHourFontSize.Text);
+            hourFontSize = Convert.ToDouble("" + labelHourFontSize.Text);
             // Font sizes are scaled to the image: the picked point size is treated as relative to
             // a 2000-pixel clock. Example: 120 on a 3000-pixel image gives 180.
-            f = ((double)IMGsize / 2000.0) * (double)f;
-            fin = new Font(labelHourFont.Text, (float)f, HourFontStyle);
+            hourFontSize = ((double)IMGsize / 2000.0) * hourFontSize;
+            hourFont = new Font(labelHourFont.Text, (float)hourFontSize, HourFontStyle);
             // Save some string processing -- we know that the hour numbers will always be up to two digits
             sf.FormatFlags = StringFormatFlags.NoWrap | StringFormatFlags.NoClip;
             // Only slots 1 to 12 are read when drawing. Slot 0 and the last slot are never used.
-            stri.SetValue("0", 0);
-            stri.SetValue("1", 1);
-            stri.SetValue("2", 2);
-            stri.SetValue("3", 3);
-            stri.SetValue("4", 4);
-            stri.SetValue("5", 5);
-            stri.SetValue("6", 6);
-            stri.SetValue("7", 7);
-            stri.SetValue("8", 8);
-            stri.SetValue("9", 9);
-            stri.SetValue("10", 10);
-            stri.SetValue("11", 11);
-            stri.SetValue("12", 12);
+            numerals.SetValue("0", 0);
+            numerals.SetValue("1", 1);
+            numerals.SetValue("2", 2);
+            numerals.SetValue("3", 3);
+            numerals.SetValue("4", 4);
+            numerals.SetValue("5", 5);
+            numerals.SetValue("6", 6);
+            numerals.SetValue("7", 7);
+            numerals.SetValue("8", 8);
+            numerals.SetValue("9", 9);
+            numerals.SetValue("10", 10);
+            numerals.SetValue("11", 11);
+            numerals.SetValue("12", 12);
 
             // placeholders for hour numbers
-            instris = comboNumeralStyle.Items[comboNumeralStyle.SelectedIndex].ToString();
+            numeralList = comboNumeralStyle.Items[comboNumeralStyle.SelectedIndex].ToString();
             // The "{" is never at index 0 because the load code always writes a space before it.
             // Without both braces, the default digits "1" to "12" stay in place.
-            if ((instris.IndexOf("{") > 0) & (instris.IndexOf("}") > 0))
+            if ((numeralList.IndexOf("{") > 0) & (numeralList.IndexOf("}") > 0))
             {
-                instr1 = instris.IndexOf("{");
-                instr2 = instris.IndexOf("}");
+                start = numeralList.IndexOf("{");
+                end = numeralList.IndexOf("}");
                 // Keeps the text from the opening brace up to, but not including, the closing
                 // brace, then appends ",xxx," so a comma ends the twelfth entry. Example: "Roman
                 // {I,II,...,XII}" becomes "{I,II,...,XII,xxx,".
-                instris = instris.Substring(instr1, instris.Length - instr1 - (instris.Length - instr2)) + ",xxx,";
+                numeralList = numeralList.Substring(start, numeralList.Length - start - (numeralList.Length - end)) + ",xxx,";
                 // Starts at 1 to step past the "{". Each pass takes the text up to the next comma.
                 // The list needs twelve comma-separated entries to fill slots 1 to 12.
-                instr1 = 1;
+                start = 1;
                 numero = 1;
                 while (numero < 13)
                 {
-                    instr2 = instris.IndexOf(",", instr1);
-                    revisedstr = instris.Substring(instr1, instr2 - instr1);
-                    stri.SetValue(revisedstr, numero);
-                    instr1 = instr1 + revisedstr.Length + 1;
+                    end = numeralList.IndexOf(",", start);
+                    numeral = numeralList.Substring(start, end - start);
+                    numerals.SetValue(numeral, numero);
+                    start = start + numeral.Length + 1;
                     numero = numero + 1;
                 }
             }
 
             // outer circle
-            sub2Diameter = (int)((double)IMGsize * ((double)numericOuterCircleRadius.Value / 100.0));
-            sub2Radius = sub2Diameter / 2;
-            sub2Offset = -sub2Radius;
-            sub2Offset2 = -sub2Radius;
+            outerDiameter = (int)((double)IMGsize * ((double)numericOuterCircleRadius.Value / 100.0));
+            outerRadius = outerDiameter / 2;
+            outerLeft = -outerRadius;
+            outerTop = -outerRadius;
             // A thickness of 0 skips the circle, as the dialog text tells the user.
             if (numericOuterCircleThickness.Value > 0)
             {
-                g.DrawEllipse(new Pen(buttonOuterCircleColor.BackColor, (float)(float)numericOuterCircleThickness.Value), sub2Offset, sub2Offset2, sub2Diameter, sub2Diameter);
+                g.DrawEllipse(new Pen(buttonOuterCircleColor.BackColor, (float)numericOuterCircleThickness.Value), outerLeft, outerTop, outerDiameter, outerDiameter);
             }
 
             // psuedo inner circle
-            sub1Diameter = (int)((double)IMGsize * ((double)numericInnerCircleRadius.Value / 100.0));
-            sub1Radius = sub1Diameter / 2;
-            sub1Offset = -sub1Radius;
-            sub1Offset2 = -sub1Radius;
+            innerDiameter = (int)((double)IMGsize * ((double)numericInnerCircleRadius.Value / 100.0));
+            innerRadius = innerDiameter / 2;
+            innerLeft = -innerRadius;
+            innerTop = -innerRadius;
             if (numericInnerCircleThickness.Value > 0)
             {
-                g.DrawEllipse(new Pen(buttonInnerCircleColor.BackColor, (float)(float)numericInnerCircleThickness.Value), sub1Offset, sub1Offset2, sub1Diameter, sub1Diameter);
+                g.DrawEllipse(new Pen(buttonInnerCircleColor.BackColor, (float)numericInnerCircleThickness.Value), innerLeft, innerTop, innerDiameter, innerDiameter);
             }
 
             // Period in minutes between dots: 5 puts one on every hour mark, 15 every three hours,
@@ -1262,12 +1262,12 @@ namespace GraphicWorks
                 {
                     // The dot is as wide as the gap between the two circle radii and is centred on
                     // the vertical axis.
-                    g.FillEllipse((System.Drawing.Brush)new SolidBrush(buttonDotColor.BackColor), -((sub2Radius - sub1Radius) / 2), sub1Offset2, (sub2Radius - sub1Radius), (sub2Offset2 - sub1Offset2));
+                    g.FillEllipse(new SolidBrush(buttonDotColor.BackColor), -((outerRadius - innerRadius) / 2), innerTop, (outerRadius - innerRadius), (outerTop - innerTop));
                 }
                 else
                 if (!checkBoxTick.Checked)
                 {
-                    g.DrawLine(new Pen(buttonTickColor.BackColor, (float)(float)numericTickThickness.Value), 0, sub2Offset2, 0, sub1Offset2);
+                    g.DrawLine(new Pen(buttonTickColor.BackColor, (float)numericTickThickness.Value), 0, outerTop, 0, innerTop);
                 }
 
                 g.RotateTransform(6);
@@ -1277,9 +1277,9 @@ namespace GraphicWorks
             // Draw minute numbers
             if (!checkBoxMinutes.Checked)
             {
-                fgroup = Convert.ToDouble("" + labelMinuteFontSize.Text);
-                fgroup = ((double)IMGsize / 2000.0) * (double)fgroup;
-                fgr = new Font(labelMinuteFont.Text, (float)fgroup, MinuteFontStyle);
+                minuteFontSize = Convert.ToDouble("" + labelMinuteFontSize.Text);
+                minuteFontSize = ((double)IMGsize / 2000.0) * minuteFontSize;
+                minuteFont = new Font(labelMinuteFont.Text, (float)minuteFontSize, MinuteFontStyle);
                 // Clears the 360 degrees accumulated by the tick loop, then restores the centre
                 // translation.
                 g.ResetTransform();
@@ -1288,30 +1288,30 @@ namespace GraphicWorks
                 // Like the circles, the percentage gives a diameter, so half of it is the distance
                 // from centre.
                 minuteOffset = minuteRadius / 2;
-                offsetsub2 = -minuteOffset;
-                offsetsub1 = -minuteOffset;
+                minuteX = -minuteOffset;
+                minuteY = -minuteOffset;
                 if (minuterotation == "none")
                 {
                     // all minute numbers are rotated the same
-                    xFloat = 0;
-                    angleInRadians = (Math.PI / 2) / 15;
+                    angle = 0;
+                    angleStep = (Math.PI / 2) / 15;
                     numero = 0;
                     sf.LineAlignment = StringAlignment.Center;
                     sf.Alignment = StringAlignment.Center;
-                    xFloat = -(angleInRadians * 0);
+                    angle = -(angleStep * 0);
                     // Sixty 6-degree steps. Step 0 at the top is skipped, so only 1 to 59 are
                     // drawn in this mode.
-                    while (xFloat < (angleInRadians * 60))
+                    while (angle < (angleStep * 60))
                     {
-                        offsetsub2 = (int)(Math.Sin(xFloat) * (minuteOffset - (double)fgroup));
-                        offsetsub1 = (int)(Math.Cos(xFloat) * -1 * (minuteOffset - (double)fgroup));
-                        offsetsub1 = offsetsub1 + (int)((double)fgroup / 10);
+                        minuteX = (int)(Math.Sin(angle) * (minuteOffset - minuteFontSize));
+                        minuteY = (int)(Math.Cos(angle) * -1 * (minuteOffset - minuteFontSize));
+                        minuteY = minuteY + (int)(minuteFontSize / 10);
                         if (numero > 0)
                         {
-                            g.DrawString("" + numero, fgr, (System.Drawing.Brush)new SolidBrush(buttonMinuteColor.BackColor), new RectangleF(offsetsub2 - (float)fgroup * 2, offsetsub1 - (float)fgroup, (float)fgroup * 4, (float)fgroup * 2), sf);
+                            g.DrawString("" + numero, minuteFont, new SolidBrush(buttonMinuteColor.BackColor), new RectangleF(minuteX - (float)minuteFontSize * 2, minuteY - (float)minuteFontSize, (float)minuteFontSize * 4, (float)minuteFontSize * 2), sf);
                         }
                         numero = numero + 1;
-                        xFloat = xFloat + angleInRadians;
+                        angle = angle + angleStep;
                     }
                 }
                 else
@@ -1326,11 +1326,11 @@ namespace GraphicWorks
                         // the top. The text is top-aligned in a square centred on the origin, so
                         // it sits at the ring edge and faces outward along the radius.
                         g.RotateTransform(6);
-                        g.DrawString("" + numero, fgr, (System.Drawing.Brush)new SolidBrush(buttonMinuteColor.BackColor), new RectangleF(offsetsub2, offsetsub1, minuteRadius, minuteRadius), sf);
+                        g.DrawString("" + numero, minuteFont, new SolidBrush(buttonMinuteColor.BackColor), new RectangleF(minuteX, minuteY, minuteRadius, minuteRadius), sf);
                         numero = numero + 1;
                     }
                 }
-                fgr.Dispose();
+                minuteFont.Dispose();
             }
 
             // Draw Hours
@@ -1338,34 +1338,34 @@ namespace GraphicWorks
             g.MultiplyTransform(m);
             hourRadius = (int)((double)IMGsize * ((double)numericHourRadius.Value / 100.0));
             hourOffset = hourRadius / 2;
-            offsethour = -hourOffset;
-            offsetminute = -hourOffset;
+            x = -hourOffset;
+            y = -hourOffset;
             if (hourrotation == "none")
             {
                 // all hour numbers are rotated the same
-                xFloat = 0;
-                angleInRadians = (Math.PI / 2) / 3;
+                angle = 0;
+                angleStep = (Math.PI / 2) / 3;
                 numero = 0;
                 sf.LineAlignment = StringAlignment.Center;
                 sf.Alignment = StringAlignment.Center;
-                xFloat = -(angleInRadians * 0);
+                angle = -(angleStep * 0);
                 // Thirteen 30-degree steps, 0 to 360 degrees. Step 0 is skipped, so 12 lands back
                 // at the top.
-                while (xFloat < (angleInRadians * 13))
+                while (angle < (angleStep * 13))
                 {
                     // Positions the numeral centre on a circle pulled in by one font size so the
                     // text stays inside the ring. The y value is nudged down by a tenth of the
-                    // font size. Example: IMGsize 3000 at 85% gives hourOffset 1275; with f 180
-                    // the centre sits 1095 from the origin.
-                    offsethour = (int)(Math.Sin(xFloat) * (hourOffset - (double)f));
-                    offsetminute = (int)(Math.Cos(xFloat) * -1 * (hourOffset - (double)f));
-                    offsetminute = offsetminute + (int)((double)f / 10);
+                    // font size. Example: IMGsize 3000 at 85% gives hourOffset 1275; with a font
+                    // size of 180 the centre sits 1095 from the origin.
+                    x = (int)(Math.Sin(angle) * (hourOffset - hourFontSize));
+                    y = (int)(Math.Cos(angle) * -1 * (hourOffset - hourFontSize));
+                    y = y + (int)(hourFontSize / 10);
                     if (numero > 0)
                     {
-                        g.DrawString("" + stri.GetValue(numero), fin, (System.Drawing.Brush)new SolidBrush(buttonHourColor.BackColor), new RectangleF(offsethour - (float)f * 2, offsetminute - (float)f, (float)f * 4, (float)f * 2), sf);
+                        g.DrawString("" + numerals.GetValue(numero), hourFont, new SolidBrush(buttonHourColor.BackColor), new RectangleF(x - (float)hourFontSize * 2, y - (float)hourFontSize, (float)hourFontSize * 4, (float)hourFontSize * 2), sf);
                     }
                     numero = numero + 1;
-                    xFloat = xFloat + angleInRadians;
+                    angle = angle + angleStep;
                 }
             }
             else
@@ -1378,7 +1378,7 @@ namespace GraphicWorks
                 {
                     // Rotates before drawing, so 1 is at 30 degrees and 12 ends at the top.
                     g.RotateTransform(30);
-                    g.DrawString("" + stri.GetValue(numero), fin, (System.Drawing.Brush)new SolidBrush(buttonHourColor.BackColor), new RectangleF(offsethour, offsetminute, hourRadius, hourRadius), sf);
+                    g.DrawString("" + numerals.GetValue(numero), hourFont, new SolidBrush(buttonHourColor.BackColor), new RectangleF(x, y, hourRadius, hourRadius), sf);
                     numero = numero + 1;
                 }
             }
@@ -1389,23 +1389,24 @@ namespace GraphicWorks
                 sf.LineAlignment = StringAlignment.Center;
                 sf.Alignment = StringAlignment.Center;
                 // 3 and 9 are drawn upright, before any rotation, at the right and left edges of
-                // the hour ring, with an f/5 inset toward the centre.
-                g.DrawString("" + stri.GetValue(3), fin, (System.Drawing.Brush)new SolidBrush(buttonHourColor.BackColor), new RectangleF((float)(hourOffset - (double)f - (double)f / 5), (float)(0 - (double)f), (float)f, (float)f * 2), sf);
-                g.DrawString("" + stri.GetValue(9), fin, (System.Drawing.Brush)new SolidBrush(buttonHourColor.BackColor), new RectangleF((float)(0 - (double)hourOffset + (double)f / 5), (float)(0 - (double)f), (float)f, (float)f * 2), sf);
+                // the hour ring, inset toward the centre by a fifth of the font size.
+                g.DrawString("" + numerals.GetValue(3), hourFont, new SolidBrush(buttonHourColor.BackColor), new RectangleF((float)(hourOffset - hourFontSize - hourFontSize / 5), (float)(0 - hourFontSize), (float)hourFontSize, (float)hourFontSize * 2), sf);
+                g.DrawString("" + numerals.GetValue(9), hourFont, new SolidBrush(buttonHourColor.BackColor), new RectangleF((float)(0 - (double)hourOffset + hourFontSize / 5), (float)(0 - hourFontSize), (float)hourFontSize, (float)hourFontSize * 2), sf);
                 sf.Alignment = StringAlignment.Center;
                 // 1, 2, 7 and 8
                 numero = 1;
                 // Draws two numerals per 30-degree step. The near edge of the rotated square
                 // places 1 and 2 at the top. The far edge places 7 and 8 on the opposite side, so
                 // the lower numerals read the same way up instead of upside down. The far-edge
-                // square is widened by f/4 and shifted by f/8 to sit slightly further out.
+                // square is widened by a quarter of the font size and shifted by an eighth of it to
+                // sit slightly further out.
                 while (numero < 3)
                 {
                     g.RotateTransform(30);
                     sf.LineAlignment = StringAlignment.Near;
-                    g.DrawString("" + stri.GetValue(numero), fin, (System.Drawing.Brush)new SolidBrush(buttonHourColor.BackColor), new RectangleF(offsethour, offsetminute, hourRadius, hourRadius), sf);
+                    g.DrawString("" + numerals.GetValue(numero), hourFont, new SolidBrush(buttonHourColor.BackColor), new RectangleF(x, y, hourRadius, hourRadius), sf);
                     sf.LineAlignment = StringAlignment.Far;
-                    g.DrawString("" + stri.GetValue(numero + 6), fin, (System.Drawing.Brush)new SolidBrush(buttonHourColor.BackColor), new RectangleF((float)(offsethour - (double)f / 8), offsetminute, (float)(hourRadius + f / 4), (float)(hourRadius + f / 4)), sf);
+                    g.DrawString("" + numerals.GetValue(numero + 6), hourFont, new SolidBrush(buttonHourColor.BackColor), new RectangleF((float)(x - hourFontSize / 8), y, (float)(hourRadius + hourFontSize / 4), (float)(hourRadius + hourFontSize / 4)), sf);
                     numero = numero + 1;
                 }
                 sf.Alignment = StringAlignment.Center;
@@ -1416,14 +1417,14 @@ namespace GraphicWorks
                 {
                     g.RotateTransform(30);
                     sf.LineAlignment = StringAlignment.Far;
-                    g.DrawString("" + stri.GetValue(numero), fin, (System.Drawing.Brush)new SolidBrush(buttonHourColor.BackColor), new RectangleF((float)(offsethour - (double)f / 8), offsetminute, (float)(hourRadius + f / 4), (float)(hourRadius + f / 4)), sf);
+                    g.DrawString("" + numerals.GetValue(numero), hourFont, new SolidBrush(buttonHourColor.BackColor), new RectangleF((float)(x - hourFontSize / 8), y, (float)(hourRadius + hourFontSize / 4), (float)(hourRadius + hourFontSize / 4)), sf);
                     sf.LineAlignment = StringAlignment.Near;
-                    g.DrawString("" + stri.GetValue(numero + 6), fin, (System.Drawing.Brush)new SolidBrush(buttonHourColor.BackColor), new RectangleF(offsethour, offsetminute, hourRadius, hourRadius), sf);
+                    g.DrawString("" + numerals.GetValue(numero + 6), hourFont, new SolidBrush(buttonHourColor.BackColor), new RectangleF(x, y, hourRadius, hourRadius), sf);
                     numero = numero + 1;
                 }
             }
             g.Dispose();
-            fin.Dispose();
+            hourFont.Dispose();
             m.Dispose();
             sf.Dispose();
         }
@@ -1477,10 +1478,10 @@ namespace GraphicWorks
         {
             // Opens the picker at the stored family and size. Size is parsed with the current
             // culture, the same culture used to write it back.
-            fontDialogBox.Font = new System.Drawing.Font(labelHourFont.Text, (float)(float)Convert.ToDecimal(labelHourFontSize.Text));
+            fontDialogBox.Font = new System.Drawing.Font(labelHourFont.Text, (float)Convert.ToDecimal(labelHourFontSize.Text));
             if (fontDialogBox.ShowDialog() == DialogResult.OK)
             {
-                labelHourFont.Text = "" + fontDialogBox.Font.FontFamily.Name.ToString();
+                labelHourFont.Text = "" + fontDialogBox.Font.FontFamily.Name;
                 // The labels are the stored hour font; drawClock parses them again each time.
                 labelHourFontSize.Text = "" + fontDialogBox.Font.Size;
                 labelHourFontStyle.Text = "" + fontDialogBox.Font.Style.ToString();
@@ -1516,10 +1517,10 @@ namespace GraphicWorks
 
         private void buttonMinuteFont_Click(object sender, System.EventArgs e)
         {
-            fontDialogBox.Font = new System.Drawing.Font(labelMinuteFont.Text, (float)(float)Convert.ToDecimal(labelMinuteFontSize.Text));
+            fontDialogBox.Font = new System.Drawing.Font(labelMinuteFont.Text, (float)Convert.ToDecimal(labelMinuteFontSize.Text));
             if (fontDialogBox.ShowDialog() == DialogResult.OK)
             {
-                labelMinuteFont.Text = "" + fontDialogBox.Font.FontFamily.Name.ToString();
+                labelMinuteFont.Text = "" + fontDialogBox.Font.FontFamily.Name;
                 labelMinuteFontSize.Text = "" + fontDialogBox.Font.Size;
                 labelMinuteFontStyle.Text = "" + fontDialogBox.Font.Style.ToString();
                 MinuteFontStyle = fontDialogBox.Font.Style;
