@@ -168,17 +168,16 @@ namespace GraphicWorks {
 			BitmapData copyData = copyB.LockBits(new
 			Rectangle(0, 0, copyB.Width, copyB.Height), ImageLockMode.ReadWrite,
 			PixelFormat.Format24bppRgb);
-			// With 3 bytes per pixel, tempPPLn is the byte distance of (n-1)/2 rows down. Row k of
-			// the kernel is therefore at k times Stride.
-			int tempPPL3 = bData.Stride; //PPL = PixelPerLine
-			int tempPPL5 = tempPPL3*2;
-			int tempPPL7 = tempPPL3*3;
-			int tempPPL9 = tempPPL3*4;
-			int tempPPL11 = tempPPL3*5;
-			int tempPPL13 = tempPPL3*6;
+			// row1 to row6 are the byte distances of 1 to 6 rows down, each a multiple of Stride.
+			int row1 = bData.Stride;
+			int row2 = row1*2;
+			int row3 = row1*3;
+			int row4 = row1*4;
+			int row5 = row1*5;
+			int row6 = row1*6;
 			// The inner loop advances 3 bytes per pixel over the width less the kernel size less 1,
 			// so the rest of the stride is added to reach the next row start.
-			int offsetPosition = tempPPL3 - ((b.Width - m[0].Length + 1) * 3);
+			int offsetPosition = row1 - ((b.Width - m[0].Length + 1) * 3);
 			int tempW = b.Width;
 			int tempH = b.Height;
 			int sum;
@@ -202,22 +201,22 @@ namespace GraphicWorks {
 								// keeps the result in 0..255.
 								sum = (
 									(((*(bCopy+2)) * (m[0][0])) + ((*(bCopy+5)) * (m[0][1])) + ((*(bCopy+8)) * (m[0][2]))) +
-									((*(bCopy+2+tempPPL3)) * (m[1][0]) + (*(bCopy+5+tempPPL3)) * (m[1][1]) + (*(bCopy+8+tempPPL3)) * (m[1][2])) +
-									((*(bCopy+2+tempPPL5)) * (m[2][0]) + (*(bCopy+5+tempPPL5) * (m[2][1])) + (*(bCopy+8+tempPPL5)) * (m[2][2]))
+									((*(bCopy+2+row1)) * (m[1][0]) + (*(bCopy+5+row1)) * (m[1][1]) + (*(bCopy+8+row1)) * (m[1][2])) +
+									((*(bCopy+2+row2)) * (m[2][0]) + (*(bCopy+5+row2) * (m[2][1])) + (*(bCopy+8+row2)) * (m[2][2]))
 									) / factor + offset;
-								*(bSrc+5+tempPPL3) = (byte)(sum<0?0:(sum>255?255:sum));
+								*(bSrc+5+row1) = (byte)(sum<0?0:(sum>255?255:sum));
 								sum = (
 									(*(bCopy+1) * m[0][0] + *(bCopy+4) * m[0][1] + *(bCopy+7) * m[0][2]) +
-									((*(bCopy+1+tempPPL3)) * (m[1][0]) + (*(bCopy+4+tempPPL3)) * (m[1][1]) + (*(bCopy+7+tempPPL3)) * (m[1][2])) +
-									((*(bCopy+1+tempPPL5)) * (m[2][0]) + (*(bCopy+4+tempPPL5)) * (m[2][1]) + (*(bCopy+7+tempPPL5)) * (m[2][2]))
+									((*(bCopy+1+row1)) * (m[1][0]) + (*(bCopy+4+row1)) * (m[1][1]) + (*(bCopy+7+row1)) * (m[1][2])) +
+									((*(bCopy+1+row2)) * (m[2][0]) + (*(bCopy+4+row2)) * (m[2][1]) + (*(bCopy+7+row2)) * (m[2][2]))
 									) / factor + offset;
-								*(bSrc+4+tempPPL3) = (byte)(sum<0?0:(sum>255?255:sum));
+								*(bSrc+4+row1) = (byte)(sum<0?0:(sum>255?255:sum));
 								sum = (
 									(*bCopy * m[0][0] + *(bCopy+3) * m[0][1] + *(bCopy+6) * m[0][2]) +
-									((*(bCopy+tempPPL3)) * (m[1][0]) + (*(bCopy+3+tempPPL3)) * (m[1][1]) + (*(bCopy+6+tempPPL3)) * (m[1][2])) +
-									((*(bCopy+tempPPL5)) * (m[2][0]) + (*(bCopy+3+tempPPL5)) * (m[2][1]) + (*(bCopy+6+tempPPL5)) * (m[2][2]))
+									((*(bCopy+row1)) * (m[1][0]) + (*(bCopy+3+row1)) * (m[1][1]) + (*(bCopy+6+row1)) * (m[1][2])) +
+									((*(bCopy+row2)) * (m[2][0]) + (*(bCopy+3+row2)) * (m[2][1]) + (*(bCopy+6+row2)) * (m[2][2]))
 									) / factor + offset;
-								*(bSrc+3+tempPPL3) = (byte)(sum<0?0:(sum>255?255:sum));
+								*(bSrc+3+row1) = (byte)(sum<0?0:(sum>255?255:sum));
 								bSrc+=3; bCopy+=3;
 							}
 							bSrc += offsetPosition; bCopy += offsetPosition;
@@ -234,28 +233,28 @@ namespace GraphicWorks {
 							for (int x=0; x<tempW; x++) {
 								sum = (
 									(((*(bCopy+2)) * (m[0][0])) + ((*(bCopy+5)) * (m[0][1])) + ((*(bCopy+8)) * (m[0][2])) + ((*(bCopy+11)) * (m[0][3])) + ((*(bCopy+14)) * (m[0][4]))) +
-									((*(bCopy+2+tempPPL3)) * (m[1][0]) + (*(bCopy+5+tempPPL3)) * (m[1][1]) + (*(bCopy+8+tempPPL3)) * (m[1][2]) + (*(bCopy+11+tempPPL3)) * (m[1][3]) + (*(bCopy+14+tempPPL3)) * (m[1][4])) +
-									((*(bCopy+2+tempPPL5)) * (m[2][0]) + (*(bCopy+5+tempPPL5) * (m[2][1])) + (*(bCopy+8+tempPPL5)) * (m[2][2]) + (*(bCopy+11+tempPPL5)) * (m[2][3]) + (*(bCopy+14+tempPPL5)) * (m[2][4])) +
-									((*(bCopy+2+tempPPL7)) * (m[3][0])) + ((*(bCopy+5+tempPPL7)) * (m[3][1])) + ((*(bCopy+8+tempPPL7)) * (m[3][2])) + ((*(bCopy+11+tempPPL7)) * (m[3][3])) + ((*(bCopy+14+tempPPL7)) * (m[3][4])) +
-									(bCopy[2+tempPPL9] * m[4][0]) + (bCopy[5+tempPPL9] * m[4][1]) + (bCopy[8+tempPPL9] * m[4][2]) + (bCopy[11+tempPPL9] * m[4][3]) + (bCopy[14+tempPPL9] * m[4][4])
+									((*(bCopy+2+row1)) * (m[1][0]) + (*(bCopy+5+row1)) * (m[1][1]) + (*(bCopy+8+row1)) * (m[1][2]) + (*(bCopy+11+row1)) * (m[1][3]) + (*(bCopy+14+row1)) * (m[1][4])) +
+									((*(bCopy+2+row2)) * (m[2][0]) + (*(bCopy+5+row2) * (m[2][1])) + (*(bCopy+8+row2)) * (m[2][2]) + (*(bCopy+11+row2)) * (m[2][3]) + (*(bCopy+14+row2)) * (m[2][4])) +
+									((*(bCopy+2+row3)) * (m[3][0])) + ((*(bCopy+5+row3)) * (m[3][1])) + ((*(bCopy+8+row3)) * (m[3][2])) + ((*(bCopy+11+row3)) * (m[3][3])) + ((*(bCopy+14+row3)) * (m[3][4])) +
+									(bCopy[2+row4] * m[4][0]) + (bCopy[5+row4] * m[4][1]) + (bCopy[8+row4] * m[4][2]) + (bCopy[11+row4] * m[4][3]) + (bCopy[14+row4] * m[4][4])
 									) / factor + offset;
-								*(bSrc+8+tempPPL5) = (byte)(sum<0?0:(sum>255?255:sum));
+								*(bSrc+8+row2) = (byte)(sum<0?0:(sum>255?255:sum));
 								sum = (
 									(*(bCopy+1) * m[0][0] + *(bCopy+4) * m[0][1] + *(bCopy+7) * m[0][2] + *(bCopy+10) * m[0][3] + *(bCopy+13) * m[0][4]) +
-									((*(bCopy+1+tempPPL3)) * (m[1][0]) + (*(bCopy+4+tempPPL3)) * (m[1][1]) + (*(bCopy+7+tempPPL3)) * (m[1][2]) + (*(bCopy+10+tempPPL3)) * (m[1][3]) + (*(bCopy+13+tempPPL3)) * (m[1][4])) +
-									((*(bCopy+1+tempPPL5)) * (m[2][0]) + (*(bCopy+4+tempPPL5)) * (m[2][1]) + (*(bCopy+7+tempPPL5)) * (m[2][2]) + (*(bCopy+10+tempPPL5)) * (m[2][3]) + (*(bCopy+13+tempPPL5)) * (m[2][4])) +
-									((*(bCopy+1+tempPPL7)) * (m[3][0])) + ((*(bCopy+4+tempPPL7)) * (m[3][1])) + ((*(bCopy+7+tempPPL7)) * (m[3][2])) + ((*(bCopy+10+tempPPL7)) * (m[3][3])) + ((*(bCopy+13+tempPPL7)) * (m[3][4])) +
-									(bCopy[1+tempPPL9] * m[4][0]) + (bCopy[4+tempPPL9] * m[4][1]) + (bCopy[7+tempPPL9] * m[4][2]) + (bCopy[10+tempPPL9] * m[4][3]) + (bCopy[13+tempPPL9] * m[4][4])
+									((*(bCopy+1+row1)) * (m[1][0]) + (*(bCopy+4+row1)) * (m[1][1]) + (*(bCopy+7+row1)) * (m[1][2]) + (*(bCopy+10+row1)) * (m[1][3]) + (*(bCopy+13+row1)) * (m[1][4])) +
+									((*(bCopy+1+row2)) * (m[2][0]) + (*(bCopy+4+row2)) * (m[2][1]) + (*(bCopy+7+row2)) * (m[2][2]) + (*(bCopy+10+row2)) * (m[2][3]) + (*(bCopy+13+row2)) * (m[2][4])) +
+									((*(bCopy+1+row3)) * (m[3][0])) + ((*(bCopy+4+row3)) * (m[3][1])) + ((*(bCopy+7+row3)) * (m[3][2])) + ((*(bCopy+10+row3)) * (m[3][3])) + ((*(bCopy+13+row3)) * (m[3][4])) +
+									(bCopy[1+row4] * m[4][0]) + (bCopy[4+row4] * m[4][1]) + (bCopy[7+row4] * m[4][2]) + (bCopy[10+row4] * m[4][3]) + (bCopy[13+row4] * m[4][4])
 									) / factor + offset;
-								*(bSrc+7+tempPPL5) = (byte)(sum<0?0:(sum>255?255:sum));
+								*(bSrc+7+row2) = (byte)(sum<0?0:(sum>255?255:sum));
 								sum = (
 									(*bCopy * m[0][0] + *(bCopy+3) * m[0][1] + *(bCopy+6) * m[0][2] + *(bCopy+9) * m[0][3] + *(bCopy+12) * m[0][4]) +
-									((*(bCopy+tempPPL3)) * (m[1][0]) + (*(bCopy+3+tempPPL3)) * (m[1][1]) + (*(bCopy+6+tempPPL3)) * (m[1][2]) + (*(bCopy+9+tempPPL3)) * (m[1][3]) + (*(bCopy+12+tempPPL3)) * (m[1][4])) +
-									((*(bCopy+tempPPL5)) * (m[2][0]) + (*(bCopy+3+tempPPL5)) * (m[2][1]) + (*(bCopy+6+tempPPL5)) * (m[2][2]) + (*(bCopy+9+tempPPL5)) * (m[2][3]) + (*(bCopy+12+tempPPL5)) * (m[2][4])) +
-									((*(bCopy+tempPPL7)) * (m[3][0])) + ((*(bCopy+3+tempPPL7)) * (m[3][1])) + ((*(bCopy+6+tempPPL7)) * (m[3][2])) + ((*(bCopy+9+tempPPL7)) * (m[3][3])) + ((*(bCopy+12+tempPPL7)) * (m[3][4])) +
-									(bCopy[tempPPL9] * m[4][0]) + (bCopy[3+tempPPL9] * m[4][1]) + (bCopy[6+tempPPL9] * m[4][2]) + (bCopy[9+tempPPL9] * m[4][3]) + (bCopy[12+tempPPL9] * m[4][4])
+									((*(bCopy+row1)) * (m[1][0]) + (*(bCopy+3+row1)) * (m[1][1]) + (*(bCopy+6+row1)) * (m[1][2]) + (*(bCopy+9+row1)) * (m[1][3]) + (*(bCopy+12+row1)) * (m[1][4])) +
+									((*(bCopy+row2)) * (m[2][0]) + (*(bCopy+3+row2)) * (m[2][1]) + (*(bCopy+6+row2)) * (m[2][2]) + (*(bCopy+9+row2)) * (m[2][3]) + (*(bCopy+12+row2)) * (m[2][4])) +
+									((*(bCopy+row3)) * (m[3][0])) + ((*(bCopy+3+row3)) * (m[3][1])) + ((*(bCopy+6+row3)) * (m[3][2])) + ((*(bCopy+9+row3)) * (m[3][3])) + ((*(bCopy+12+row3)) * (m[3][4])) +
+									(bCopy[row4] * m[4][0]) + (bCopy[3+row4] * m[4][1]) + (bCopy[6+row4] * m[4][2]) + (bCopy[9+row4] * m[4][3]) + (bCopy[12+row4] * m[4][4])
 									 ) / factor + offset;
-								*(bSrc+6+tempPPL5) = (byte)(sum<0?0:(sum>255?255:sum));
+								*(bSrc+6+row2) = (byte)(sum<0?0:(sum>255?255:sum));
 								bSrc+=3; bCopy+=3;
 							}
 							bSrc += offsetPosition; bCopy += offsetPosition;
@@ -272,34 +271,34 @@ namespace GraphicWorks {
 							for (int x=0; x<tempW; x++) {
 								sum = (
 									(((*(bCopy+2)) * (m[0][0])) + ((*(bCopy+5)) * (m[0][1])) + ((*(bCopy+8)) * (m[0][2])) + ((*(bCopy+11)) * (m[0][3])) + ((*(bCopy+14)) * (m[0][4])) + ((*(bCopy+17)) * (m[0][5])) + ((*(bCopy+20)) * (m[0][6]))) +
-									((*(bCopy+2+tempPPL3)) * (m[1][0]) + (*(bCopy+5+tempPPL3)) * (m[1][1]) + (*(bCopy+8+tempPPL3)) * (m[1][2]) + (*(bCopy+11+tempPPL3)) * (m[1][3]) + (*(bCopy+14+tempPPL3)) * (m[1][4]) + (*(bCopy+17+tempPPL3)) * (m[1][5]) + (*(bCopy+20+tempPPL3)) * (m[1][6])) +
-									((*(bCopy+2+tempPPL5)) * (m[2][0]) + (*(bCopy+5+tempPPL5) * (m[2][1])) + (*(bCopy+8+tempPPL5)) * (m[2][2]) + (*(bCopy+11+tempPPL5)) * (m[2][3]) + (*(bCopy+14+tempPPL5)) * (m[2][4]) + (*(bCopy+17+tempPPL5)) * (m[2][5]) + (*(bCopy+20+tempPPL5)) * (m[2][6])) +
-									((*(bCopy+2+tempPPL7)) * (m[3][0]) + (*(bCopy+5+tempPPL7)) * (m[3][1])) + ((*(bCopy+8+tempPPL7)) * (m[3][2])) + ((*(bCopy+11+tempPPL7)) * (m[3][3])) + ((*(bCopy+14+tempPPL7)) * (m[3][4])) + ((*(bCopy+17+tempPPL7)) * (m[3][5])) + ((*(bCopy+20+tempPPL7)) * (m[3][6])) +
-									((*(bCopy+2+tempPPL9)) * (m[4][0]) + (*(bCopy+5+tempPPL9)) * (m[4][1])) + ((*(bCopy+8+tempPPL9)) * (m[4][2])) + ((*(bCopy+11+tempPPL9)) * (m[4][3])) + ((*(bCopy+14+tempPPL9)) * (m[4][4])) + ((*(bCopy+17+tempPPL9)) * (m[4][5])) + ((*(bCopy+20+tempPPL9)) * (m[4][6])) +
-									((*(bCopy+2+tempPPL11)) * (m[5][0]) + (*(bCopy+5+tempPPL11)) * (m[5][1])) + ((*(bCopy+8+tempPPL11)) * (m[5][2])) + ((*(bCopy+11+tempPPL11)) * (m[5][3])) + ((*(bCopy+14+tempPPL11)) * (m[5][4])) + ((*(bCopy+17+tempPPL11)) * (m[5][5])) + ((*(bCopy+20+tempPPL11)) * (m[5][6])) +
-									((*(bCopy+2+tempPPL13)) * (m[6][0]) + (*(bCopy+5+tempPPL13)) * (m[6][1])) + ((*(bCopy+8+tempPPL13)) * (m[6][2])) + ((*(bCopy+11+tempPPL13)) * (m[6][3])) + ((*(bCopy+14+tempPPL13)) * (m[6][4])) + ((*(bCopy+17+tempPPL13)) * (m[6][5])) + ((*(bCopy+20+tempPPL13)) * (m[6][6]))
+									((*(bCopy+2+row1)) * (m[1][0]) + (*(bCopy+5+row1)) * (m[1][1]) + (*(bCopy+8+row1)) * (m[1][2]) + (*(bCopy+11+row1)) * (m[1][3]) + (*(bCopy+14+row1)) * (m[1][4]) + (*(bCopy+17+row1)) * (m[1][5]) + (*(bCopy+20+row1)) * (m[1][6])) +
+									((*(bCopy+2+row2)) * (m[2][0]) + (*(bCopy+5+row2) * (m[2][1])) + (*(bCopy+8+row2)) * (m[2][2]) + (*(bCopy+11+row2)) * (m[2][3]) + (*(bCopy+14+row2)) * (m[2][4]) + (*(bCopy+17+row2)) * (m[2][5]) + (*(bCopy+20+row2)) * (m[2][6])) +
+									((*(bCopy+2+row3)) * (m[3][0]) + (*(bCopy+5+row3)) * (m[3][1])) + ((*(bCopy+8+row3)) * (m[3][2])) + ((*(bCopy+11+row3)) * (m[3][3])) + ((*(bCopy+14+row3)) * (m[3][4])) + ((*(bCopy+17+row3)) * (m[3][5])) + ((*(bCopy+20+row3)) * (m[3][6])) +
+									((*(bCopy+2+row4)) * (m[4][0]) + (*(bCopy+5+row4)) * (m[4][1])) + ((*(bCopy+8+row4)) * (m[4][2])) + ((*(bCopy+11+row4)) * (m[4][3])) + ((*(bCopy+14+row4)) * (m[4][4])) + ((*(bCopy+17+row4)) * (m[4][5])) + ((*(bCopy+20+row4)) * (m[4][6])) +
+									((*(bCopy+2+row5)) * (m[5][0]) + (*(bCopy+5+row5)) * (m[5][1])) + ((*(bCopy+8+row5)) * (m[5][2])) + ((*(bCopy+11+row5)) * (m[5][3])) + ((*(bCopy+14+row5)) * (m[5][4])) + ((*(bCopy+17+row5)) * (m[5][5])) + ((*(bCopy+20+row5)) * (m[5][6])) +
+									((*(bCopy+2+row6)) * (m[6][0]) + (*(bCopy+5+row6)) * (m[6][1])) + ((*(bCopy+8+row6)) * (m[6][2])) + ((*(bCopy+11+row6)) * (m[6][3])) + ((*(bCopy+14+row6)) * (m[6][4])) + ((*(bCopy+17+row6)) * (m[6][5])) + ((*(bCopy+20+row6)) * (m[6][6]))
 									) / factor + offset;
-								*(bSrc+11+tempPPL7) = (byte)(sum<0?0:(sum>255?255:sum));
+								*(bSrc+11+row3) = (byte)(sum<0?0:(sum>255?255:sum));
 								sum = (
 									(*(bCopy+1) * m[0][0] + *(bCopy+4) * m[0][1] + *(bCopy+7) * m[0][2] + *(bCopy+10) * m[0][3] + *(bCopy+13) * m[0][4] + *(bCopy+16) * m[0][5] + *(bCopy+19) * m[0][6]) +
-									((*(bCopy+1+tempPPL3)) * (m[1][0]) + (*(bCopy+4+tempPPL3)) * (m[1][1]) + (*(bCopy+7+tempPPL3)) * (m[1][2]) + (*(bCopy+10+tempPPL3)) * (m[1][3]) + (*(bCopy+13+tempPPL3)) * (m[1][4]) + (*(bCopy+16+tempPPL3)) * (m[1][5]) + (*(bCopy+19+tempPPL3)) * (m[1][6])) +
-									((*(bCopy+1+tempPPL5)) * (m[2][0]) + (*(bCopy+4+tempPPL5)) * (m[2][1]) + (*(bCopy+7+tempPPL5)) * (m[2][2]) + (*(bCopy+10+tempPPL5)) * (m[2][3]) + (*(bCopy+13+tempPPL5)) * (m[2][4]) + (*(bCopy+16+tempPPL5)) * (m[2][5]) + (*(bCopy+19+tempPPL5)) * (m[2][6])) +
-									((*(bCopy+1+tempPPL7)) * (m[3][0]) + (*(bCopy+4+tempPPL7)) * (m[3][1]) + (*(bCopy+7+tempPPL7)) * (m[3][2]) + (*(bCopy+10+tempPPL7)) * (m[3][3]) + (*(bCopy+13+tempPPL7)) * (m[3][4]) + (*(bCopy+16+tempPPL7)) * (m[3][5]) + (*(bCopy+19+tempPPL7)) * (m[3][6])) +
-									((*(bCopy+1+tempPPL9)) * (m[4][0]) + (*(bCopy+4+tempPPL9)) * (m[4][1]) + (*(bCopy+7+tempPPL9)) * (m[4][2]) + (*(bCopy+10+tempPPL9)) * (m[4][3]) + (*(bCopy+13+tempPPL9)) * (m[4][4]) + (*(bCopy+16+tempPPL9)) * (m[4][5]) + (*(bCopy+19+tempPPL9)) * (m[4][6])) +
-									((*(bCopy+1+tempPPL11)) * (m[5][0]) + (*(bCopy+4+tempPPL11)) * (m[5][1]) + (*(bCopy+7+tempPPL11)) * (m[5][2]) + (*(bCopy+10+tempPPL11)) * (m[5][3]) + (*(bCopy+13+tempPPL11)) * (m[5][4]) + (*(bCopy+16+tempPPL11)) * (m[5][5]) + (*(bCopy+19+tempPPL11)) * (m[5][6])) +
-									((*(bCopy+1+tempPPL13)) * (m[6][0]) + (*(bCopy+4+tempPPL13)) * (m[6][1]) + (*(bCopy+7+tempPPL13)) * (m[6][2]) + (*(bCopy+10+tempPPL13)) * (m[6][3]) + (*(bCopy+13+tempPPL13)) * (m[6][4]) + (*(bCopy+16+tempPPL13)) * (m[6][5]) + (*(bCopy+19+tempPPL13)) * (m[6][6])) 
+									((*(bCopy+1+row1)) * (m[1][0]) + (*(bCopy+4+row1)) * (m[1][1]) + (*(bCopy+7+row1)) * (m[1][2]) + (*(bCopy+10+row1)) * (m[1][3]) + (*(bCopy+13+row1)) * (m[1][4]) + (*(bCopy+16+row1)) * (m[1][5]) + (*(bCopy+19+row1)) * (m[1][6])) +
+									((*(bCopy+1+row2)) * (m[2][0]) + (*(bCopy+4+row2)) * (m[2][1]) + (*(bCopy+7+row2)) * (m[2][2]) + (*(bCopy+10+row2)) * (m[2][3]) + (*(bCopy+13+row2)) * (m[2][4]) + (*(bCopy+16+row2)) * (m[2][5]) + (*(bCopy+19+row2)) * (m[2][6])) +
+									((*(bCopy+1+row3)) * (m[3][0]) + (*(bCopy+4+row3)) * (m[3][1]) + (*(bCopy+7+row3)) * (m[3][2]) + (*(bCopy+10+row3)) * (m[3][3]) + (*(bCopy+13+row3)) * (m[3][4]) + (*(bCopy+16+row3)) * (m[3][5]) + (*(bCopy+19+row3)) * (m[3][6])) +
+									((*(bCopy+1+row4)) * (m[4][0]) + (*(bCopy+4+row4)) * (m[4][1]) + (*(bCopy+7+row4)) * (m[4][2]) + (*(bCopy+10+row4)) * (m[4][3]) + (*(bCopy+13+row4)) * (m[4][4]) + (*(bCopy+16+row4)) * (m[4][5]) + (*(bCopy+19+row4)) * (m[4][6])) +
+									((*(bCopy+1+row5)) * (m[5][0]) + (*(bCopy+4+row5)) * (m[5][1]) + (*(bCopy+7+row5)) * (m[5][2]) + (*(bCopy+10+row5)) * (m[5][3]) + (*(bCopy+13+row5)) * (m[5][4]) + (*(bCopy+16+row5)) * (m[5][5]) + (*(bCopy+19+row5)) * (m[5][6])) +
+									((*(bCopy+1+row6)) * (m[6][0]) + (*(bCopy+4+row6)) * (m[6][1]) + (*(bCopy+7+row6)) * (m[6][2]) + (*(bCopy+10+row6)) * (m[6][3]) + (*(bCopy+13+row6)) * (m[6][4]) + (*(bCopy+16+row6)) * (m[6][5]) + (*(bCopy+19+row6)) * (m[6][6])) 
 									) / factor + offset;
-								*(bSrc+10+tempPPL7) = (byte)(sum<0?0:(sum>255?255:sum));
+								*(bSrc+10+row3) = (byte)(sum<0?0:(sum>255?255:sum));
 								sum = (
 									(*bCopy * m[0][0] + *(bCopy+3) * m[0][1] + *(bCopy+6) * m[0][2] + *(bCopy+9) * m[0][3] + *(bCopy+12) * m[0][4] + *(bCopy+15) * m[0][5] + *(bCopy+18) * m[0][6]) +
-									((*(bCopy+tempPPL3)) * (m[1][0]) + (*(bCopy+3+tempPPL3)) * (m[1][1]) + (*(bCopy+6+tempPPL3)) * (m[1][2]) + (*(bCopy+9+tempPPL3)) * (m[1][3]) + (*(bCopy+12+tempPPL3)) * (m[1][4]) + (*(bCopy+15+tempPPL3)) * (m[1][5]) + (*(bCopy+18+tempPPL3)) * (m[1][6])) +
-									((*(bCopy+tempPPL5)) * (m[2][0]) + (*(bCopy+3+tempPPL5)) * (m[2][1]) + (*(bCopy+6+tempPPL5)) * (m[2][2]) + (*(bCopy+9+tempPPL5)) * (m[2][3]) + (*(bCopy+12+tempPPL5)) * (m[2][4]) + (*(bCopy+15+tempPPL5)) * (m[2][5]) + (*(bCopy+18+tempPPL5)) * (m[2][6])) +
-									((*(bCopy+tempPPL7)) * (m[3][0]) + (*(bCopy+3+tempPPL7)) * (m[3][1]) + (*(bCopy+6+tempPPL7)) * (m[3][2]) + (*(bCopy+9+tempPPL7)) * (m[3][3]) + (*(bCopy+12+tempPPL7)) * (m[3][4]) + (*(bCopy+15+tempPPL7)) * (m[3][5]) + (*(bCopy+18+tempPPL7)) * (m[3][6])) +
-									((*(bCopy+tempPPL9)) * (m[4][0]) + (*(bCopy+3+tempPPL9)) * (m[4][1]) + (*(bCopy+6+tempPPL9)) * (m[4][2]) + (*(bCopy+9+tempPPL9)) * (m[4][3]) + (*(bCopy+12+tempPPL9)) * (m[4][4]) + (*(bCopy+15+tempPPL9)) * (m[4][5]) + (*(bCopy+18+tempPPL9)) * (m[4][6])) +
-									((*(bCopy+tempPPL11)) * (m[5][0]) + (*(bCopy+3+tempPPL11)) * (m[5][1]) + (*(bCopy+6+tempPPL11)) * (m[5][2]) + (*(bCopy+9+tempPPL11)) * (m[5][3]) + (*(bCopy+12+tempPPL11)) * (m[5][4]) + (*(bCopy+15+tempPPL11)) * (m[5][5]) + (*(bCopy+18+tempPPL11)) * (m[5][6])) +
-									((*(bCopy+tempPPL13)) * (m[6][0]) + (*(bCopy+3+tempPPL13)) * (m[6][1]) + (*(bCopy+6+tempPPL13)) * (m[6][2]) + (*(bCopy+9+tempPPL13)) * (m[6][3]) + (*(bCopy+12+tempPPL13)) * (m[6][4]) + (*(bCopy+15+tempPPL13)) * (m[6][5]) + (*(bCopy+18+tempPPL13)) * (m[6][6])) 
+									((*(bCopy+row1)) * (m[1][0]) + (*(bCopy+3+row1)) * (m[1][1]) + (*(bCopy+6+row1)) * (m[1][2]) + (*(bCopy+9+row1)) * (m[1][3]) + (*(bCopy+12+row1)) * (m[1][4]) + (*(bCopy+15+row1)) * (m[1][5]) + (*(bCopy+18+row1)) * (m[1][6])) +
+									((*(bCopy+row2)) * (m[2][0]) + (*(bCopy+3+row2)) * (m[2][1]) + (*(bCopy+6+row2)) * (m[2][2]) + (*(bCopy+9+row2)) * (m[2][3]) + (*(bCopy+12+row2)) * (m[2][4]) + (*(bCopy+15+row2)) * (m[2][5]) + (*(bCopy+18+row2)) * (m[2][6])) +
+									((*(bCopy+row3)) * (m[3][0]) + (*(bCopy+3+row3)) * (m[3][1]) + (*(bCopy+6+row3)) * (m[3][2]) + (*(bCopy+9+row3)) * (m[3][3]) + (*(bCopy+12+row3)) * (m[3][4]) + (*(bCopy+15+row3)) * (m[3][5]) + (*(bCopy+18+row3)) * (m[3][6])) +
+									((*(bCopy+row4)) * (m[4][0]) + (*(bCopy+3+row4)) * (m[4][1]) + (*(bCopy+6+row4)) * (m[4][2]) + (*(bCopy+9+row4)) * (m[4][3]) + (*(bCopy+12+row4)) * (m[4][4]) + (*(bCopy+15+row4)) * (m[4][5]) + (*(bCopy+18+row4)) * (m[4][6])) +
+									((*(bCopy+row5)) * (m[5][0]) + (*(bCopy+3+row5)) * (m[5][1]) + (*(bCopy+6+row5)) * (m[5][2]) + (*(bCopy+9+row5)) * (m[5][3]) + (*(bCopy+12+row5)) * (m[5][4]) + (*(bCopy+15+row5)) * (m[5][5]) + (*(bCopy+18+row5)) * (m[5][6])) +
+									((*(bCopy+row6)) * (m[6][0]) + (*(bCopy+3+row6)) * (m[6][1]) + (*(bCopy+6+row6)) * (m[6][2]) + (*(bCopy+9+row6)) * (m[6][3]) + (*(bCopy+12+row6)) * (m[6][4]) + (*(bCopy+15+row6)) * (m[6][5]) + (*(bCopy+18+row6)) * (m[6][6])) 
 									 ) / factor + offset;
-								*(bSrc+9+tempPPL7) = (byte)(sum<0?0:(sum>255?255:sum));
+								*(bSrc+9+row3) = (byte)(sum<0?0:(sum>255?255:sum));
 								bSrc+=3; bCopy+=3;
 							}
 							bSrc += offsetPosition; bCopy += offsetPosition;
@@ -729,14 +728,12 @@ namespace GraphicWorks {
 			int h = 0;
 			for (y=0; y<inData.Height; y++) {
 				for (x=0; x<w; x+=3) {
-					// Names are swapped against byte order here: lb reads byte +2, which is red.
-					// Only the overall l and h are used later, so the names do not matter.
-					lb = (lb < *(pixel+2) ? lb : *(pixel+2));
+					lr = (lr < *(pixel+2) ? lr : *(pixel+2));
 					lg = (lg < *(pixel+1) ? lg : *(pixel+1));
-					lr = (lr < *pixel ? lr : *pixel);
-					hb = (hb > *(pixel+2) ? hb : *(pixel+2));
+					lb = (lb < *pixel ? lb : *pixel);
+					hr = (hr > *(pixel+2) ? hr : *(pixel+2));
 					hg = (hg > *(pixel+1) ? hg : *(pixel+1));
-					hr = (hr > *pixel ? hr : *pixel);
+					hb = (hb > *pixel ? hb : *pixel);
 					pixel += 3;
 				}
 				pixel += offset;
