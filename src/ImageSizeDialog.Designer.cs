@@ -62,9 +62,9 @@ namespace GraphicWorks
             // radioButtonScale
             // 
             this.radioButtonScale.BackColor = System.Drawing.Color.Transparent;
-            this.radioButtonScale.Location = new System.Drawing.Point(185, 93 - 32 - 45);
+            this.radioButtonScale.Location = new System.Drawing.Point(185, 16);
             this.radioButtonScale.Name = "radioButtonScale";
-            this.radioButtonScale.Size = new System.Drawing.Size(145, 45 - 14);
+            this.radioButtonScale.Size = new System.Drawing.Size(145, 31);
             this.radioButtonScale.TabIndex = 0;
             this.radioButtonScale.Text = "Stretch or shrink image to fit desired size.";
             this.radioButtonScale.UseVisualStyleBackColor = false;
@@ -75,7 +75,7 @@ namespace GraphicWorks
             this.radioButtonCrop.Checked = true;
             this.radioButtonCrop.Location = new System.Drawing.Point(185, 53);
             this.radioButtonCrop.Name = "radioButtonCrop";
-            this.radioButtonCrop.Size = new System.Drawing.Size(145, 64 - 25);
+            this.radioButtonCrop.Size = new System.Drawing.Size(145, 39);
             this.radioButtonCrop.TabIndex = 1;
             this.radioButtonCrop.TabStop = true;
             this.radioButtonCrop.Text = "Crop or expand image to fit desired size.";
@@ -85,7 +85,7 @@ namespace GraphicWorks
             // 
             this.label5.AutoSize = true;
             this.label5.BackColor = System.Drawing.Color.Transparent;
-            this.label5.Location = new System.Drawing.Point(10, 154 - 16);
+            this.label5.Location = new System.Drawing.Point(10, 138);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(118, 13);
             this.label5.TabIndex = 10;
@@ -107,7 +107,7 @@ namespace GraphicWorks
             this.buttonBR.Location = new System.Drawing.Point(140, 209);
             this.buttonBR.Margin = new System.Windows.Forms.Padding(0);
             this.buttonBR.Name = "buttonBR";
-            this.buttonBR.Size = new System.Drawing.Size(30 - 3, 30 - 3);
+            this.buttonBR.Size = new System.Drawing.Size(27, 27);
             this.buttonBR.TabIndex = 8;
             this.buttonBR.UseVisualStyleBackColor = false;
             this.buttonBR.Click += new System.EventHandler(this.buttonBR_Click);
@@ -119,7 +119,7 @@ namespace GraphicWorks
             this.buttonBC.Location = new System.Drawing.Point(113, 209);
             this.buttonBC.Margin = new System.Windows.Forms.Padding(0);
             this.buttonBC.Name = "buttonBC";
-            this.buttonBC.Size = new System.Drawing.Size(30 - 3, 30 - 3);
+            this.buttonBC.Size = new System.Drawing.Size(27, 27);
             this.buttonBC.TabIndex = 7;
             this.buttonBC.UseVisualStyleBackColor = false;
             this.buttonBC.Click += new System.EventHandler(this.buttonBC_Click);
@@ -127,7 +127,7 @@ namespace GraphicWorks
             // buttonBackgroundColor
             // 
             this.buttonBackgroundColor.BackColor = System.Drawing.Color.White;
-            this.buttonBackgroundColor.Location = new System.Drawing.Point(107, 288 - 39);
+            this.buttonBackgroundColor.Location = new System.Drawing.Point(107, 249);
             this.buttonBackgroundColor.Name = "buttonBackgroundColor";
             this.buttonBackgroundColor.Size = new System.Drawing.Size(60, 23);
             this.buttonBackgroundColor.TabIndex = 7;
@@ -141,7 +141,7 @@ namespace GraphicWorks
             this.buttonBL.Location = new System.Drawing.Point(86, 209);
             this.buttonBL.Margin = new System.Windows.Forms.Padding(0);
             this.buttonBL.Name = "buttonBL";
-            this.buttonBL.Size = new System.Drawing.Size(30 - 3, 30 - 3);
+            this.buttonBL.Size = new System.Drawing.Size(27, 27);
             this.buttonBL.TabIndex = 6;
             this.buttonBL.UseVisualStyleBackColor = false;
             this.buttonBL.Click += new System.EventHandler(this.buttonBL_Click);
@@ -153,14 +153,14 @@ namespace GraphicWorks
             this.buttonMR.Location = new System.Drawing.Point(140, 182);
             this.buttonMR.Margin = new System.Windows.Forms.Padding(0);
             this.buttonMR.Name = "buttonMR";
-            this.buttonMR.Size = new System.Drawing.Size(30 - 3, 30 - 3);
+            this.buttonMR.Size = new System.Drawing.Size(27, 27);
             this.buttonMR.TabIndex = 5;
             this.buttonMR.UseVisualStyleBackColor = false;
             this.buttonMR.Click += new System.EventHandler(this.buttonMR_Click);
             // 
             // textBoxNewHeight
             // 
-            this.textBoxNewHeight.Location = new System.Drawing.Point(109, 155 - 49);
+            this.textBoxNewHeight.Location = new System.Drawing.Point(109, 106);
             this.textBoxNewHeight.Name = "textBoxNewHeight";
             this.textBoxNewHeight.Size = new System.Drawing.Size(60, 20);
             this.textBoxNewHeight.TabIndex = 8;
@@ -172,7 +172,7 @@ namespace GraphicWorks
             this.buttonMC.Location = new System.Drawing.Point(113, 182);
             this.buttonMC.Margin = new System.Windows.Forms.Padding(0);
             this.buttonMC.Name = "buttonMC";
-            this.buttonMC.Size = new System.Drawing.Size(30 - 3, 30 - 3);
+            this.buttonMC.Size = new System.Drawing.Size(27, 27);
             this.buttonMC.TabIndex = 4;
             this.buttonMC.UseVisualStyleBackColor = false;
             this.buttonMC.Click += new System.EventHandler(this.buttonMC_Click);
@@ -184,7 +184,7 @@ namespace GraphicWorks
             this.buttonML.Location = new System.Drawing.Point(86, 182);
             this.buttonML.Margin = new System.Windows.Forms.Padding(0);
             this.buttonML.Name = "buttonML";
-            this.buttonML.Size = new System.Drawing.Size(30 - 3, 30 - 3);
+            this.buttonML.Size = new System.Drawing.Size(27, 27);
             this.buttonML.TabIndex = 3;
             this.buttonML.UseVisualStyleBackColor = false;
             this.buttonML.Click += new System.EventHandler(this.buttonML_Click);
@@ -193,7 +193,7 @@ namespace GraphicWorks
             // 
             this.label3.AutoSize = true;
             this.label3.BackColor = System.Drawing.Color.Transparent;
-            this.label3.Location = new System.Drawing.Point(27, 155 - 46);
+            this.label3.Location = new System.Drawing.Point(27, 109);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(80, 13);
             this.label3.TabIndex = 6;
@@ -206,7 +206,7 @@ namespace GraphicWorks
             this.buttonTR.Location = new System.Drawing.Point(140, 155);
             this.buttonTR.Margin = new System.Windows.Forms.Padding(0);
             this.buttonTR.Name = "buttonTR";
-            this.buttonTR.Size = new System.Drawing.Size(30 - 3, 30 - 3);
+            this.buttonTR.Size = new System.Drawing.Size(27, 27);
             this.buttonTR.TabIndex = 2;
             this.buttonTR.UseVisualStyleBackColor = false;
             this.buttonTR.Click += new System.EventHandler(this.buttonTR_Click);
@@ -218,7 +218,7 @@ namespace GraphicWorks
             this.buttonTC.Location = new System.Drawing.Point(113, 155);
             this.buttonTC.Margin = new System.Windows.Forms.Padding(0);
             this.buttonTC.Name = "buttonTC";
-            this.buttonTC.Size = new System.Drawing.Size(30 - 3, 30 - 3);
+            this.buttonTC.Size = new System.Drawing.Size(27, 27);
             this.buttonTC.TabIndex = 1;
             this.buttonTC.UseVisualStyleBackColor = false;
             this.buttonTC.Click += new System.EventHandler(this.buttonTC_Click);
@@ -238,7 +238,7 @@ namespace GraphicWorks
             this.buttonTL.Location = new System.Drawing.Point(86, 155);
             this.buttonTL.Margin = new System.Windows.Forms.Padding(0);
             this.buttonTL.Name = "buttonTL";
-            this.buttonTL.Size = new System.Drawing.Size(30 - 3, 30 - 3);
+            this.buttonTL.Size = new System.Drawing.Size(27, 27);
             this.buttonTL.TabIndex = 0;
             this.buttonTL.UseVisualStyleBackColor = false;
             this.buttonTL.Click += new System.EventHandler(this.buttonTL_Click);
@@ -295,7 +295,7 @@ namespace GraphicWorks
             // 
             this.label6.AutoSize = true;
             this.label6.BackColor = System.Drawing.Color.Transparent;
-            this.label6.Location = new System.Drawing.Point(12, 288 - 34);
+            this.label6.Location = new System.Drawing.Point(12, 254);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(95, 13);
             this.label6.TabIndex = 8;
@@ -346,7 +346,7 @@ namespace GraphicWorks
             this.BackColor = System.Drawing.Color.White;
             this.BackgroundImage = global::GraphicWorks.Properties.Resources.clouds;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.ClientSize = new System.Drawing.Size(354, 211 + 124);
+            this.ClientSize = new System.Drawing.Size(354, 335);
             this.ControlBox = false;
             this.Controls.Add(this.label5);
             this.Controls.Add(this.flowLayoutPanel1);
