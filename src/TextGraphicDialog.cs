@@ -121,7 +121,7 @@ namespace GraphicWorks {
 
     private void buttonFont_Click(object sender, EventArgs e) {
       if (this.fontDialogBox.ShowDialog() == DialogResult.OK) {
-        this.labelFontName.Text = "" + this.fontDialogBox.Font.FontFamily.Name.ToString();
+        this.labelFontName.Text = "" + this.fontDialogBox.Font.FontFamily.Name;
         this.labelFontSize.Text = "" + this.fontDialogBox.Font.Size;
         this.labelFontStyle.Text = "" + this.fontDialogBox.Font.Style.ToString();
       }
@@ -138,8 +138,7 @@ namespace GraphicWorks {
       double box_inner_height = 0;
       double box_ppi = 1;
 
-      string selectedLine = "";
-      selectedLine = "" + this.listResolutions.Items[this.listResolutions.SelectedIndex].ToString();
+      string selectedLine = "" + this.listResolutions.Items[this.listResolutions.SelectedIndex].ToString();
 
 
       // All five values are parsed before any box is written, so a bad entry leaves the boxes
@@ -270,17 +269,17 @@ namespace GraphicWorks {
         // measured.
         theG.DrawString(this.textBoxSay.Text, f, new SolidBrush(this.buttonTextColor.BackColor), new RectangleF(w_margin, h_margin, box_inner_pixels_wide, box_inner_pixels_high), textFormat);
       } else if (this.radioButtonTextHoriz.Checked) {
-        System.Drawing.Drawing2D.LinearGradientBrush bgGradB = new System.Drawing.Drawing2D.LinearGradientBrush(new System.Drawing.Point(w_margin, 10), new System.Drawing.Point(w_margin + box_inner_pixels_wide, 10), this.buttonTextColor.BackColor, this.buttonSecondaryTextColor.BackColor);
-        theG.DrawString(this.textBoxSay.Text, f, bgGradB, new RectangleF(w_margin, h_margin, box_inner_pixels_wide, box_inner_pixels_high), textFormat);
+        System.Drawing.Drawing2D.LinearGradientBrush textGradB = new System.Drawing.Drawing2D.LinearGradientBrush(new System.Drawing.Point(w_margin, 10), new System.Drawing.Point(w_margin + box_inner_pixels_wide, 10), this.buttonTextColor.BackColor, this.buttonSecondaryTextColor.BackColor);
+        theG.DrawString(this.textBoxSay.Text, f, textGradB, new RectangleF(w_margin, h_margin, box_inner_pixels_wide, box_inner_pixels_high), textFormat);
       } else if (this.radioButtonTextVert.Checked) {
-        System.Drawing.Drawing2D.LinearGradientBrush bgGradB = new System.Drawing.Drawing2D.LinearGradientBrush(new System.Drawing.Point(10, h_margin), new System.Drawing.Point(10, h_margin + box_inner_pixels_high), this.buttonTextColor.BackColor, this.buttonSecondaryTextColor.BackColor);
-        theG.DrawString(this.textBoxSay.Text, f, bgGradB, new RectangleF(w_margin, h_margin, box_inner_pixels_wide, box_inner_pixels_high), textFormat);
+        System.Drawing.Drawing2D.LinearGradientBrush textGradB = new System.Drawing.Drawing2D.LinearGradientBrush(new System.Drawing.Point(10, h_margin), new System.Drawing.Point(10, h_margin + box_inner_pixels_high), this.buttonTextColor.BackColor, this.buttonSecondaryTextColor.BackColor);
+        theG.DrawString(this.textBoxSay.Text, f, textGradB, new RectangleF(w_margin, h_margin, box_inner_pixels_wide, box_inner_pixels_high), textFormat);
       } else if (this.radioButtonTextDiag1.Checked) {
-        System.Drawing.Drawing2D.LinearGradientBrush bgGradB = new System.Drawing.Drawing2D.LinearGradientBrush(new System.Drawing.Point(w_margin, h_margin), new System.Drawing.Point(w_margin + box_inner_pixels_wide, h_margin + box_inner_pixels_high), this.buttonTextColor.BackColor, this.buttonSecondaryTextColor.BackColor);
-        theG.DrawString(this.textBoxSay.Text, f, bgGradB, new RectangleF(w_margin, h_margin, box_inner_pixels_wide, box_inner_pixels_high), textFormat);
+        System.Drawing.Drawing2D.LinearGradientBrush textGradB = new System.Drawing.Drawing2D.LinearGradientBrush(new System.Drawing.Point(w_margin, h_margin), new System.Drawing.Point(w_margin + box_inner_pixels_wide, h_margin + box_inner_pixels_high), this.buttonTextColor.BackColor, this.buttonSecondaryTextColor.BackColor);
+        theG.DrawString(this.textBoxSay.Text, f, textGradB, new RectangleF(w_margin, h_margin, box_inner_pixels_wide, box_inner_pixels_high), textFormat);
       } else if (this.radioButtonTextDiag2.Checked) {
-        System.Drawing.Drawing2D.LinearGradientBrush bgGradB = new System.Drawing.Drawing2D.LinearGradientBrush(new System.Drawing.Point(w_margin, h_margin + box_inner_pixels_high), new System.Drawing.Point(w_margin + box_inner_pixels_wide, h_margin), this.buttonTextColor.BackColor, this.buttonSecondaryTextColor.BackColor);
-        theG.DrawString(this.textBoxSay.Text, f, bgGradB, new RectangleF(w_margin, h_margin, box_inner_pixels_wide, box_inner_pixels_high), textFormat);
+        System.Drawing.Drawing2D.LinearGradientBrush textGradB = new System.Drawing.Drawing2D.LinearGradientBrush(new System.Drawing.Point(w_margin, h_margin + box_inner_pixels_high), new System.Drawing.Point(w_margin + box_inner_pixels_wide, h_margin), this.buttonTextColor.BackColor, this.buttonSecondaryTextColor.BackColor);
+        theG.DrawString(this.textBoxSay.Text, f, textGradB, new RectangleF(w_margin, h_margin, box_inner_pixels_wide, box_inner_pixels_high), textFormat);
       }
 
 
