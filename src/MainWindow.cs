@@ -67,8 +67,8 @@ namespace GraphicWorks
             System.Threading.Thread.Sleep(3000);
 
             // slurp up resourced html text for help
-            string htmltremp;
-            htmltremp = GraphicWorks.Properties.Resources.textgraphic;
+            string htmltemp;
+            htmltemp = GraphicWorks.Properties.Resources.textgraphic;
             string htmltext;
             htmltext = GraphicWorks.Properties.Resources.howto;
 
@@ -82,11 +82,11 @@ namespace GraphicWorks
             }
 
             // make help file
-            htmltremp = FunctionLibrary.inbetween(htmltremp, "<div>", "</div>");
+            htmltemp = FunctionLibrary.inbetween(htmltemp, "<div>", "</div>");
             // 23 is the length of the marker tag <p class="textgraphic">, so the fragment is
             // inserted right after that opening tag. If the marker is missing, IndexOf gives -1
             // and the insert lands at position 22.
-            htmltext = htmltext.Insert(htmltext.IndexOf("<p class=\"textgraphic\">") + 23, htmltremp);
+            htmltext = htmltext.Insert(htmltext.IndexOf("<p class=\"textgraphic\">") + 23, htmltemp);
             webBrowser1.DocumentText = htmltext;
             webBrowser1.Update();
 
