@@ -111,6 +111,11 @@ namespace GraphicWorks
                 }
             }
             g.Dispose();
+            font.Dispose();
+            title.Dispose();
+            brush.Dispose();
+            pen.Dispose();
+            sf.Dispose();
         }
 
         private void buttonOk_Click(object sender, EventArgs e)
